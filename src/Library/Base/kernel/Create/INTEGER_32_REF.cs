@@ -1,0 +1,13 @@
+namespace IxbeNix.Library.Base.kernel.Create
+{
+	/// <summary>
+	/// Builds an INTEGER_32_REF through default_create.
+	/// </summary>
+	public class INTEGER_32_REF {
+		public static global::IxbeNix.Library.Base.kernel.INTEGER_32_REF default_create() {
+			global::IxbeNix.Library.Base.kernel.Impl.INTEGER_32_REF Result = new global::IxbeNix.Library.Base.kernel.Impl.INTEGER_32_REF();
+			Result.default_create();
+			return Result;
+		}
+	}
+}

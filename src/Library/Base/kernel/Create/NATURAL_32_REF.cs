@@ -1,0 +1,13 @@
+namespace IxbeNix.Library.Base.kernel.Create
+{
+	/// <summary>
+	/// Builds a NATURAL_32_REF through default_create.
+	/// </summary>
+	public class NATURAL_32_REF {
+		public static global::IxbeNix.Library.Base.kernel.NATURAL_32_REF default_create() {
+			global::IxbeNix.Library.Base.kernel.Impl.NATURAL_32_REF Result = new global::IxbeNix.Library.Base.kernel.Impl.NATURAL_32_REF();
+			Result.default_create();
+			return Result;
+		}
+	}
+}
