@@ -1,12 +1,12 @@
-namespace IxbeNix.MetadataConsumer .IxbeNix.MetadataConsumer.Impl {
+namespace IxbeNix.MetadataConsumer.Impl {
 	/// <summary>
 	/// Serializable marks instances for CLR serialization of their fields, including bkk.
 	/// </summary>
 	[global::System.SerializableAttribute()]
 	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("CONSUMER_ACCESS")]
-	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS))]
+	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof (global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS))]
 	[global::IxbeNix.Runtime.CA.EIFFEL_CONSUMABLE_ATTRIBUTE(false)]
-	public abstract class CONSUMER_ACCESS: global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS {
+	public abstract class CONSUMER_ACCESS: global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS {
 		#region Type/Feature info
 	
 		/// <summary>
@@ -124,7 +124,7 @@ namespace IxbeNix.MetadataConsumer .IxbeNix.MetadataConsumer.Impl {
 			// MemberwiseClone makes a shallow field-by-field copy without running any constructor.
 			// The copy shares every referenced object with the original, bkk included, so changing
 			// a shared object through one instance is visible through the other.
-			Result = ((global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS) this.MemberwiseClone ());
+			Result = ((global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS) this.MemberwiseClone ());
 			return Result;
 		}
 	
@@ -255,7 +255,7 @@ namespace IxbeNix.MetadataConsumer .IxbeNix.MetadataConsumer.Impl {
 		/// cannot change what it returns.
 		/// </summary>
 		public object ____standard_twin() {
-			return ((global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS) this.MemberwiseClone ());
+			return ((global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS) this.MemberwiseClone ());
 		}
 	
 		/// <summary>
@@ -282,11 +282,11 @@ namespace IxbeNix.MetadataConsumer .IxbeNix.MetadataConsumer.Impl {
 		public override bool Equals(object a) {
 			bool Result = default (bool);
 			CONSUMER_ACCESS this_ = this;
-			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS local_1 = (a as global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS);
+			global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS local_1 = (a as global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS);
 			// When the test passes, local_1 holds the same reference as a, and the cast cannot
 			// fail.
-			if (a is global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS) {
-				Result = this_.is_equal(((global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS) (local_1)));
+			if (a is global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS) {
+				Result = this_.is_equal(((global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS) (local_1)));
 			}
 			else {
 				Result = false;
@@ -308,7 +308,7 @@ namespace IxbeNix.MetadataConsumer .IxbeNix.MetadataConsumer.Impl {
 		/// </summary>
 		public virtual void _invariant()
 		{
-			CONSUMER_ACCESS.bkl (((global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS) this));
+			CONSUMER_ACCESS.bkl (((global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS) this));
 		}
 	
 		/// <summary>
@@ -316,10 +316,10 @@ namespace IxbeNix.MetadataConsumer .IxbeNix.MetadataConsumer.Impl {
 		/// _invariant. ANY.ix runs only while is_invariant_checked_for reports false for this exact
 		/// type handle. A subclass handle gives a separate answer.
 		/// </summary>
-		public static void bkl (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS Current)
+		public static void bkl (global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS Current)
 		{
-			if (!global::IxbeNix.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS).TypeHandle)) {
-				global::IxbeNix.Library.Base.kernel.Impl.ANY.ix (((global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMER_ACCESS) Current));
+			if (!global::IxbeNix.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS).TypeHandle)) {
+				global::IxbeNix.Library.Base.kernel.Impl.ANY.ix (((global::IxbeNix.MetadataConsumer.CONSUMER_ACCESS) Current));
 			}
 		}
 	

@@ -14,13 +14,13 @@ namespace IxbeNix.MetadataConsumer
 				[System.Serializable()]
 
 				[global::IxbeNix.Runtime.CA.EIFFEL_CONSUMABLE_ATTRIBUTE(false)]
-				[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER))]
+				[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof (global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER))]
 				[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("FIELD_CONSUMER_HELPER")]
 
 				public abstract class FIELD_CONSUMER_HELPER
 
 					: global::IxbeNix.Library.Base.kernel.ANY,
-					global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER
+					global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER
 
 
 				{
@@ -151,7 +151,7 @@ namespace IxbeNix.MetadataConsumer
 						// MemberwiseClone makes a shallow copy, so the clone shares every
 						// reference field, rt_type included, with the source. This is unlike
 						// deep_twin, which goes through the runtime helper.
-						return (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER) MemberwiseClone();
+						return (global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER) MemberwiseClone();
 					}
 
 					[global::System.Diagnostics.DebuggerHidden()]
@@ -264,7 +264,7 @@ namespace IxbeNix.MetadataConsumer
 					/// not read here, so the result depends only on a_fi. a_fi must be non-null,
 					/// since it is dereferenced without a check.
 					/// </summary>
-					public static object field_value_impl([global::System.Runtime.InteropServices.InAttribute()] global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER Current, [global::System.Runtime.InteropServices.InAttribute()] System.Reflection.FieldInfo a_fi)
+					public static object field_value_impl([global::System.Runtime.InteropServices.InAttribute()] global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER Current, [global::System.Runtime.InteropServices.InAttribute()] System.Reflection.FieldInfo a_fi)
 					{
 						// FieldInfo.GetRawConstantValue returns the value recorded in metadata for
 						// a literal (const) field and throws InvalidOperationException for a field
@@ -297,7 +297,7 @@ namespace IxbeNix.MetadataConsumer
 					{
 						// Same shallow copy as standard_twin, exposed under the runtime-facing
 						// name.
-						return (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER) MemberwiseClone();
+						return (global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER) MemberwiseClone();
 					}
 
 					public void ____copy(object a)
@@ -321,11 +321,11 @@ namespace IxbeNix.MetadataConsumer
 						FIELD_CONSUMER_HELPER l_Result = this;
 						// The as cast yields null for an unrelated type. It is only used on the
 						// branch where the is test already succeeded.
-						global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER l_other_attr = a as global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER;
+						global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER l_other_attr = a as global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER;
 						bool Result;
 						// Only another FIELD_CONSUMER_HELPER is compared through is_equal. Any
 						// other type, and null, gives false, because the is test fails for null.
-						if (a is global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER)
+						if (a is global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER)
 							Result = (l_Result).is_equal(l_other_attr);
 						else
 						{
@@ -349,13 +349,13 @@ namespace IxbeNix.MetadataConsumer
 						check_invariant(this);
 					}
 
-					public static void check_invariant(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER Current)
+					public static void check_invariant(global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER Current)
 					{
 
 						// The invariant body runs only while is_invariant_checked_for reports
 						// false for this type handle. This keeps a check that is already running
 						// for the type from being entered again.
-						if (!global::IxbeNix.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER).TypeHandle))
+						if (!global::IxbeNix.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof (global::IxbeNix.MetadataConsumer.FIELD_CONSUMER_HELPER).TypeHandle))
 						{
 							// Delegates to ANY's invariant check with the same Current.
 							global::IxbeNix.Library.Base.kernel.Impl.ANY.ix(Current);

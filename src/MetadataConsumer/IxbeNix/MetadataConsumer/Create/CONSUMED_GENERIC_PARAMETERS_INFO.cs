@@ -1,8 +1,8 @@
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer;
-using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl;
+using IxbeNix.MetadataConsumer;
+using IxbeNix.MetadataConsumer.Impl;
 
-namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace IxbeNix.MetadataConsumer.Create
 {
 	public class CONSUMED_GENERIC_PARAMETERS_INFO
 	{
@@ -10,10 +10,10 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
 		/// All three arguments reach make unchanged. No null, range or consistency check between
 		/// parameters and count is made at this level.
 		/// </summary>
-		public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_GENERIC_PARAMETERS_INFO make(global::IxbeNix.Library.Base.kernel.ARRAY_REFERENCE parameters, int count, bool is_method)
+		public static global::IxbeNix.MetadataConsumer.CONSUMED_GENERIC_PARAMETERS_INFO make(global::IxbeNix.Library.Base.kernel.ARRAY_REFERENCE parameters, int count, bool is_method)
 		{
-			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_GENERIC_PARAMETERS_INFO result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.CONSUMED_GENERIC_PARAMETERS_INFO();
-			((global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_GENERIC_PARAMETERS_INFO)result).make(parameters, count, is_method);
+			global::IxbeNix.MetadataConsumer.CONSUMED_GENERIC_PARAMETERS_INFO result = new global::IxbeNix.MetadataConsumer.Impl.CONSUMED_GENERIC_PARAMETERS_INFO();
+			((global::IxbeNix.MetadataConsumer.CONSUMED_GENERIC_PARAMETERS_INFO)result).make(parameters, count, is_method);
 			return result;
 		}
 	}

@@ -6,11 +6,11 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using IxbeNix.Runtime.CA;
 
-			namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
-[Serializable, EIFFEL_CONSUMABLE_ATTRIBUTE(false), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH)), EIFFEL_NAME_ATTRIBUTE(@"ARGUMENT_ASSEMBLY_SWITCH")]
+			namespace IxbeNix.MetadataConsumer.Impl {
+[Serializable, EIFFEL_CONSUMABLE_ATTRIBUTE(false), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH)), EIFFEL_NAME_ATTRIBUTE(@"ARGUMENT_ASSEMBLY_SWITCH")]
 public class ARGUMENT_ASSEMBLY_SWITCH:
 global::IxbeNix.Framework.ArgumentParser.switches.ARGUMENT_VALUE_SWITCH,
-global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH 			{
+global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH 			{
 
 	[EIFFEL_NAME_ATTRIBUTE(@"arg_name")]
 	public global::IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 uij;
@@ -468,7 +468,7 @@ global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWIT
 		// MemberwiseClone makes a shallow copy. The string fields and the type descriptor are
 		// shared with the original, not duplicated. The cast to the interface type only fixes the
 		// static type.
-		return (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH)this.MemberwiseClone();
+		return (global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH)this.MemberwiseClone();
 		}
 	[DebuggerStepThrough]
 	[DebuggerHidden]
@@ -562,10 +562,10 @@ global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWIT
 		as_attached(
 		) {
 	return global::IxbeNix.Library.Base.kernel.Impl.ANY.iw(this);}
-public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_VALIDATOR
-		uiv([In]global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH Current)
+public static global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_VALIDATOR
+		uiv([In]global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH Current)
 		{
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_VALIDATOR Result;
+		global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_VALIDATOR Result;
 		// The rescue level is read so this function follows the runtime's convention for functions
 		// that can raise. Nothing below restores or compares it.
 		int l_rescue_level = global::IxbeNix.Runtime.ISE_RUNTIME.rescue_level;
@@ -575,11 +575,11 @@ public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT
 			// ARGUMENT_ASSEMBLY_VALIDATOR object. The flag is set before construction starts, so a
 			// call that re-enters during construction skips this block and reads whatever result
 			// is stored at that moment, which may still be null.
-			if (!global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_done) {
-				global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_done = true;
+			if (!global::IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_done) {
+				global::IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_done = true;
 				try {
-					global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.ARGUMENT_ASSEMBLY_VALIDATOR Result1;
-					Result1 = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.ARGUMENT_ASSEMBLY_VALIDATOR();
+					global::IxbeNix.MetadataConsumer.Impl.ARGUMENT_ASSEMBLY_VALIDATOR Result1;
+					Result1 = new global::IxbeNix.MetadataConsumer.Impl.ARGUMENT_ASSEMBLY_VALIDATOR();
 					global::IxbeNix.Library.Base.kernel.ANY tr_variable = (object)Result1 as global::IxbeNix.Library.Base.kernel.ANY;
 					// Newly created Eiffel objects must run default_create before use, so the
 					// result is not a usable validator until this call returns. The cast cannot
@@ -589,21 +589,21 @@ public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT
 					// The result is stored only after default_create succeeds. If it throws, the
 					// result slot keeps its previous value and the exception slot records the
 					// failure instead.
-					global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_result = Result1;
+					global::IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_result = Result1;
 				} catch (System.Exception e) {
 					// Non-CLS exceptions reach managed code wrapped in RuntimeWrappedException.
 					// Unwrapping here stores the thrown object itself, so later callers see the
 					// same value the first caller saw.
 					object e1 = (e is System.Runtime.CompilerServices.RuntimeWrappedException ? ((System.Runtime.CompilerServices.RuntimeWrappedException)e).WrappedException : e);
-					global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_exception = e1;
+					global::IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_exception = e1;
 					// The bare rethrow keeps the original stack trace for the first caller. Later
 					// callers get the stored object through the throw at the check below instead.
 					throw;
 				}}
 			// Once construction has failed, the stored exception is rethrown on this call and on
 			// every later one. Construction is never retried, because the done flag stays true.
-			if (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_exception != null) throw (System.Exception)global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_exception;
-			Result = global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_result;
+			if (global::IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_exception != null) throw (System.Exception)global::IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_exception;
+			Result = global::IxbeNix.MetadataConsumer.Data.ARGUMENT_ASSEMBLY_SWITCH.value_validator_result;
 		}
 		return Result;
 		}
@@ -623,7 +623,7 @@ public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT
 	/// field-by-field copy.
 	/// </summary>
 	public object ____standard_twin() {
-		return (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH)this.MemberwiseClone();
+		return (global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH)this.MemberwiseClone();
 		}
 	/// <summary>
 	/// This routes through the virtual copy, so any redefinition in a descendant is respected, not
@@ -641,8 +641,8 @@ public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT
 	/// </summary>
 	public override bool Equals(object a)
 				{
-			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH l_other_ = this;
-			return ((a is global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH) && (((global::IxbeNix.Library.Base.kernel.ANY)l_other_).is_equal((global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH) a)));
+			global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH l_other_ = this;
+			return ((a is global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH) && (((global::IxbeNix.Library.Base.kernel.ANY)l_other_).is_equal((global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH) a)));
 		}
 	
 	/// <summary>
@@ -671,9 +671,9 @@ public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT
 	/// check it again.
 	/// </summary>
 	public static void uiw(
-[In] global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH a
+[In] global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH a
 	) {
-		if(!global::IxbeNix.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH).TypeHandle)) global::IxbeNix.Framework.ArgumentParser.switches.Impl.ARGUMENT_VALUE_SWITCH.uht(a);
+		if(!global::IxbeNix.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH).TypeHandle)) global::IxbeNix.Framework.ArgumentParser.switches.Impl.ARGUMENT_VALUE_SWITCH.uht(a);
 		}
 	
 /// <summary>

@@ -11,14 +11,14 @@ using System.Runtime.InteropServices;
 using IxbeNix.Runtime;
 using IxbeNix.Runtime.Types;
 
-namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
+namespace IxbeNix.MetadataConsumer.Impl {
 	#region Type SHARED_CONSUMER_UTILITIES
 	// Generated from class SHARED_CONSUMER_UTILITIES in consumer structure
 	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("SHARED_CONSUMER_UTILITIES")]
-	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES))]
+	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES))]
 	[global::IxbeNix.Runtime.CA.EIFFEL_CONSUMABLE_ATTRIBUTE(false)]
 	[global::System.Serializable]
-	public class SHARED_CONSUMER_UTILITIES : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES {
+	public class SHARED_CONSUMER_UTILITIES : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES {
 
 #line 18 "/usr/local/eiffelstudio-6.9/library/dotnet/oracle/metadata-consumer/src/shared_consumer_utilities.e"
 	#region Attributes
@@ -129,7 +129,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 	/// MemberwiseClone makes a shallow copy, so the clone shares the same generic_type reference as
 	/// the original. The cast only narrows the static type; the object is still returned as object.
 	/// </summary>
-	public virtual object standard_twin() => (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES)MemberwiseClone();
+	public virtual object standard_twin() => (global::IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES)MemberwiseClone();
 
 #line 18 "/usr/local/eiffelstudio-6.9/library/dotnet/oracle/metadata-consumer/src/shared_consumer_utilities.e"
 	[System.Diagnostics.DebuggerStepThrough]
@@ -212,7 +212,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 	/// depends only on a_path. A null a_path throws NullReferenceException at the canonical_path
 	/// call.
 	/// </summary>
-	public static global::IxbeNix.Library.Base.kernel.PATH format_path_body([global::System.Runtime.InteropServices.In] global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES Current, [global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.kernel.PATH a_path) {
+	public static global::IxbeNix.Library.Base.kernel.PATH format_path_body([global::System.Runtime.InteropServices.In] global::IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES Current, [global::System.Runtime.InteropServices.In] global::IxbeNix.Library.Base.kernel.PATH a_path) {
 		// canonical_path is declared with a wider return type, so it is cast back to PATH. If the
 		// returned object is not a PATH, this throws InvalidCastException rather than returning
 		// null.
@@ -229,7 +229,7 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 	/// <summary>
 	/// Same shallow copy as standard_twin. The clone and the original share every referenced field.
 	/// </summary>
-	public object ____standard_twin() => (global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES)MemberwiseClone();
+	public object ____standard_twin() => (global::IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES)MemberwiseClone();
 
 #line 18 "/usr/local/eiffelstudio-6.9/library/dotnet/oracle/metadata-consumer/src/shared_consumer_utilities.e"
 	/// <summary>
@@ -249,10 +249,10 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 		SHARED_CONSUMER_UTILITIES Current = this;
 		// The as cast yields null for a null argument or one of another type. The is test that
 		// follows rejects both before is_equal runs, so is_equal never receives null from here.
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES tinyObject = a as global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES;
+		global::IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES tinyObject = a as global::IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES;
 		// Equality is decided only by is_equal. Two distinct instances can compare equal here even
 		// though reference equality would say otherwise.
-		return ((a is global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES) && Current.is_equal(tinyObject)
+		return ((a is global::IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES) && Current.is_equal(tinyObject)
 				);
 	}
 
@@ -271,10 +271,10 @@ namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl {
 	/// The check is keyed on this class's own type handle, not on a's runtime type. A subclass
 	/// instance passed here is judged by this class's setting.
 	/// </summary>
-	public static void check_invariant(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES a) {
+	public static void check_invariant(global::IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES a) {
 		// ANY.ix runs only when is_invariant_checked_for returns false for this type. If it
 		// returns true, this method does nothing.
-		if (!global::IxbeNix.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES).TypeHandle)) {
+		if (!global::IxbeNix.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.MetadataConsumer.SHARED_CONSUMER_UTILITIES).TypeHandle)) {
 			global::IxbeNix.Library.Base.kernel.Impl.ANY.ix(a);
 		}
 	}

@@ -15,8 +15,8 @@ using pcre;
 using pcre.Create;
 using pcre.implementation;
 using pcre.implementation.Create;
-using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer;
-using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create;
+using IxbeNix.MetadataConsumer;
+using IxbeNix.MetadataConsumer.Create;
 using IxbeNix.Library.Base.serialization;
 using IxbeNix.Library.Base.serialization.utilities;
 using IxbeNix.Library.Base.serialization.utilities.Create;
@@ -325,7 +325,7 @@ public class INVARIANT_VIOLATION
 
 }
 
-namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace   IxbeNix.MetadataConsumer.Create
 {
 
 /// <summary>
@@ -335,10 +335,10 @@ namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCo
 public class NOTIFY_FORM
 {
 #pragma warning disable 109
-	public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.NOTIFY_FORM make()
+	public static global::IxbeNix.MetadataConsumer.NOTIFY_FORM make()
 	{
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.NOTIFY_FORM Result;
-		Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.NOTIFY_FORM();
+		global::IxbeNix.MetadataConsumer.NOTIFY_FORM Result;
+		Result = new global::IxbeNix.MetadataConsumer.NOTIFY_FORM();
 		Result.make();
 		return Result;
 	}
@@ -425,7 +425,7 @@ public class CONSOLE
 
 }
 
-namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace   IxbeNix.MetadataConsumer.Create
 {
 
 /// <summary>
@@ -435,10 +435,10 @@ namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCo
 public class METHOD_RETRIEVER
 {
 #pragma warning disable 109
-	public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.METHOD_RETRIEVER default_create()
+	public static global::IxbeNix.MetadataConsumer.METHOD_RETRIEVER default_create()
 	{
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.METHOD_RETRIEVER Result;
-		Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.METHOD_RETRIEVER();
+		global::IxbeNix.MetadataConsumer.METHOD_RETRIEVER Result;
+		Result = new global::IxbeNix.MetadataConsumer.Impl.METHOD_RETRIEVER();
 		((global::IxbeNix.Library.Base.kernel.ANY)Result).default_create();
 		return Result;
 	}
@@ -505,16 +505,16 @@ public class SED_MULTI_OBJECT_SERIALIZATION
 
 }
 
-namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace   IxbeNix.MetadataConsumer.Create
 {
 
 public class EIFFEL_SED_DESERIALIZER
 {
 #pragma warning disable 109
-	public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.EIFFEL_SED_DESERIALIZER default_create()
+	public static global::IxbeNix.MetadataConsumer.EIFFEL_SED_DESERIALIZER default_create()
 	{
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.EIFFEL_SED_DESERIALIZER Result;
-		Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.EIFFEL_SED_DESERIALIZER();
+		global::IxbeNix.MetadataConsumer.EIFFEL_SED_DESERIALIZER Result;
+		Result = new global::IxbeNix.MetadataConsumer.Impl.EIFFEL_SED_DESERIALIZER();
 		((global::IxbeNix.Library.Base.kernel.ANY)Result).default_create();
 		return Result;
 	}
@@ -524,16 +524,16 @@ public class EIFFEL_SED_DESERIALIZER
 
 }
 
-namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace   IxbeNix.MetadataConsumer.Create
 {
 
 public class EIFFEL_SED_SERIALIZER
 {
 #pragma warning disable 109
-	public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.EIFFEL_SED_SERIALIZER default_create()
+	public static global::IxbeNix.MetadataConsumer.EIFFEL_SED_SERIALIZER default_create()
 	{
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.EIFFEL_SED_SERIALIZER Result;
-		Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.EIFFEL_SED_SERIALIZER();
+		global::IxbeNix.MetadataConsumer.EIFFEL_SED_SERIALIZER Result;
+		Result = new global::IxbeNix.MetadataConsumer.Impl.EIFFEL_SED_SERIALIZER();
 		((global::IxbeNix.Library.Base.kernel.ANY)Result).default_create();
 		return Result;
 	}
@@ -581,16 +581,16 @@ public class EC_CHECKED_ENTITY_FACTORY
 
 }
 
-namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace   IxbeNix.MetadataConsumer.Create
 {
 
 public class REFLECTION
 {
 #pragma warning disable 109
-	public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.REFLECTION default_create()
+	public static global::IxbeNix.MetadataConsumer.REFLECTION default_create()
 	{
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.REFLECTION Result;
-		Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.REFLECTION();
+		global::IxbeNix.MetadataConsumer.REFLECTION Result;
+		Result = new global::IxbeNix.MetadataConsumer.Impl.REFLECTION();
 		((global::IxbeNix.Library.Base.kernel.ANY)Result).default_create();
 		return Result;
 	}
@@ -600,7 +600,7 @@ public class REFLECTION
 
 }
 
-namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace   IxbeNix.MetadataConsumer.Create
 {
 
 /// <summary>
@@ -609,10 +609,10 @@ namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCo
 public class OVERLOAD_SOLVER
 {
 #pragma warning disable 109
-	public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.OVERLOAD_SOLVER make()
+	public static global::IxbeNix.MetadataConsumer.OVERLOAD_SOLVER make()
 	{
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.OVERLOAD_SOLVER Result;
-		Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.OVERLOAD_SOLVER();
+		global::IxbeNix.MetadataConsumer.OVERLOAD_SOLVER Result;
+		Result = new global::IxbeNix.MetadataConsumer.OVERLOAD_SOLVER();
 		Result.make();
 		return Result;
 	}
@@ -622,7 +622,7 @@ public class OVERLOAD_SOLVER
 
 }
 
-namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace   IxbeNix.MetadataConsumer.Create
 {
 
 /// <summary>
@@ -632,10 +632,10 @@ namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCo
 public class ASSEMBLY_CONSUMER
 {
 #pragma warning disable 109
-	public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ASSEMBLY_CONSUMER make(global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CACHE_WRITER a_writer)
+	public static global::IxbeNix.MetadataConsumer.ASSEMBLY_CONSUMER make(global::IxbeNix.MetadataConsumer.CACHE_WRITER a_writer)
 	{
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.ASSEMBLY_CONSUMER Result;
-		Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.ASSEMBLY_CONSUMER();
+		global::IxbeNix.MetadataConsumer.ASSEMBLY_CONSUMER Result;
+		Result = new global::IxbeNix.MetadataConsumer.Impl.ASSEMBLY_CONSUMER();
 		Result.make(a_writer);
 		return Result;
 	}
@@ -645,7 +645,7 @@ public class ASSEMBLY_CONSUMER
 
 }
 
-namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace   IxbeNix.MetadataConsumer.Create
 {
 
 /// <summary>
@@ -655,10 +655,10 @@ namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCo
 public class TYPE_CONSUMER
 {
 #pragma warning disable 109
-	public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_CONSUMER make(System.Type a_type, global::IxbeNix.Library.Base.kernel.@string.STRING_8 a_name)
+	public static global::IxbeNix.MetadataConsumer.TYPE_CONSUMER make(System.Type a_type, global::IxbeNix.Library.Base.kernel.@string.STRING_8 a_name)
 	{
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_CONSUMER Result;
-		Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.TYPE_CONSUMER();
+		global::IxbeNix.MetadataConsumer.TYPE_CONSUMER Result;
+		Result = new global::IxbeNix.MetadataConsumer.Impl.TYPE_CONSUMER();
 		Result.make(a_type, a_name);
 		return Result;
 	}
@@ -668,7 +668,7 @@ public class TYPE_CONSUMER
 
 }
 
-namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace   IxbeNix.MetadataConsumer.Create
 {
 
 /// <summary>
@@ -677,10 +677,10 @@ namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataCo
 public class TYPE_INFO_ONLY_CONSUMER
 {
 #pragma warning disable 109
-	public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_INFO_ONLY_CONSUMER make(System.Type a_type, global::IxbeNix.Library.Base.kernel.@string.STRING_8 a_name)
+	public static global::IxbeNix.MetadataConsumer.TYPE_INFO_ONLY_CONSUMER make(System.Type a_type, global::IxbeNix.Library.Base.kernel.@string.STRING_8 a_name)
 	{
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_INFO_ONLY_CONSUMER Result;
-		Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.TYPE_INFO_ONLY_CONSUMER();
+		global::IxbeNix.MetadataConsumer.TYPE_INFO_ONLY_CONSUMER Result;
+		Result = new global::IxbeNix.MetadataConsumer.Impl.TYPE_INFO_ONLY_CONSUMER();
 		Result.make(a_type, a_name);
 		return Result;
 	}
@@ -1100,7 +1100,7 @@ public class EC_CHECKED_MEMBER_METHOD
 
 }
 
-namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
+namespace   IxbeNix.MetadataConsumer.Create
 {
 
 /// <summary>
@@ -1110,11 +1110,11 @@ namespace   IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
 public class APPLICATION
 {
 #pragma warning disable 109
-	public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.APPLICATION make()
+	public static global::IxbeNix.MetadataConsumer.APPLICATION make()
 	{
-		global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.APPLICATION Result;
-		Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.APPLICATION();
-		((global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.APPLICATION)Result).make();
+		global::IxbeNix.MetadataConsumer.APPLICATION Result;
+		Result = new global::IxbeNix.MetadataConsumer.Impl.APPLICATION();
+		((global::IxbeNix.MetadataConsumer.APPLICATION)Result).make();
 		return Result;
 	}
 #pragma warning restore 109
@@ -1158,7 +1158,7 @@ public class MAIN
 		IxbeNix.Runtime.ISE_RUNTIME.exception_manager = new  IxbeNix.Library.Base.kernel.dotnet.Impl.ISE_EXCEPTION_MANAGER ();
 		 // The root object is created and passed straight to xys. The tinfo argument is not read
 		 // here.
-		 IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.APPLICATION.xys(new IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.APPLICATION());
+		 IxbeNix.MetadataConsumer.Impl.APPLICATION.xys(new IxbeNix.MetadataConsumer.Impl.APPLICATION());
         }
 	/// <summary>
 	/// Entry point. It runs the same start-up path with a fresh ANY instance as the type-info

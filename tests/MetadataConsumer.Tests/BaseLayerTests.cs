@@ -1,0 +1,22 @@
+using Xunit;
+using S8 = IxbeNix.Library.Base.kernel.@string.Impl.STRING_8;
+
+namespace MetadataConsumer.Tests {
+	public class BaseLayerTests {
+		static S8 s8(string s) { var r = new S8(); r.make_from_cil(s); return r; }
+
+		[Fact]
+		public void format_path_gives_the_canonical_path() {
+			var utilities = IxbeNix.MetadataConsumer.Create.SHARED_CONSUMER_UTILITIES.default_create();
+			var path = IxbeNix.Library.Base.kernel.Create.PATH.make_from_string(s8("/tmp/a/../b/./c/"));
+			Assert.Equal("/tmp/b/c", utilities.format_path(path).name().to_cil());
+		}
+
+		[Fact]
+		public void term_columns_come_from_libemdc() {
+			var externals = IxbeNix.Framework.ArgumentParser.parsers.windows.Create.ARGUMENT_EXTERNALS.default_create();
+			// Standard output of a test run is no terminal, so the helper answers its default width.
+			Assert.Equal(80, externals.c_get_term_columns());
+		}
+	}
+}
