@@ -7,8 +7,8 @@ public class ARGUMENT_PARSER {
 	/// <summary>
 	/// Builds the parser in the global namespace and runs make.
 	/// </summary>
-	public static global::ARGUMENT_PARSER make() {
-		var result = new global::ARGUMENT_PARSER();
+	public static global::IxbeNix.MetadataConsumer.ARGUMENT_PARSER make() {
+		var result = new global::IxbeNix.MetadataConsumer.ARGUMENT_PARSER();
 		result.make();
 		return result;
 	}

@@ -15,7 +15,7 @@ namespace Impl {
     [global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::APPLICATION))]
     [global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("APPLICATION")]
     [global::IxbeNix.Runtime.CA.EIFFEL_CONSUMABLE_ATTRIBUTE(false)]
-    public partial class APPLICATION : global::IxbeNix.Library.Base.kernel.ANY, global::APPLICATION, global::IxbeNix.Helpers.assembly_resolver.shared.AR_SHARED_SUBSCRIBER, global::IxbeNix.MetadataConsumer.SHARED_ASSEMBLY_LOADER, global::IxbeNix.Library.Encoding.LOCALIZED_PRINTER {
+    public partial class APPLICATION : global::IxbeNix.Library.Base.kernel.ANY, global::APPLICATION, global::IxbeNix.Helpers.assembly_resolver.shared.AR_SHARED_SUBSCRIBER, global::IxbeNix.MetadataConsumer.SHARED_ASSEMBLY_LOADER, global::IxbeNix.Library.Encoding.LOCALIZED_PRINTER, global::IxbeNix.Library.Base.Encoding.SYSTEM_ENCODINGS {
 
         protected IxbeNix.Runtime.Types.RT_GENERIC_TYPE generic_type;
 
@@ -100,63 +100,63 @@ namespace Impl {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 generator () { return IxbeNix.Library.Base.kernel.Impl.ANY.hc(this); }
+        public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 generator () { return IxbeNix.Library.Base.kernel.Impl.ANY.hn(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type () { return IxbeNix.Library.Base.kernel.Impl.ANY.hd(this); }
+        public virtual IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type () { return IxbeNix.Library.Base.kernel.Impl.ANY.ho(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool conforms_to ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.he(this, (object)(other)); }
+        public virtual bool conforms_to ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, (object)(other)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool same_type ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hf(this, (object)(other)); }
+        public virtual bool same_type ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, (object)(other)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool is_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hg(this, (object)(other)); }
+        public virtual bool is_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, (object)(other)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool standard_is_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hh(this, (object)(other)); }
+        public virtual bool standard_is_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, (object)(other)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hi(this, (object)(a), (object)(b)); }
+        public virtual bool equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, (object)(a), (object)(b)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool standard_equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hj(this, (object)(a), (object)(b)); }
+        public virtual bool standard_equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, (object)(a), (object)(b)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool is_deep_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hk(this, (object)(other)); }
+        public virtual bool is_deep_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this, (object)(other)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool deep_equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hl(this, (object)(a), (object)(b)); }
+        public virtual bool deep_equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, (object)(a), (object)(b)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual object twin () { return IxbeNix.Library.Base.kernel.Impl.ANY.hm(this); }
+        public virtual object twin () { return IxbeNix.Library.Base.kernel.Impl.ANY.hy(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual void copy ([global::System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, (object)(other)); }
+        public virtual void copy ([global::System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, (object)(other)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual void standard_copy ([global::System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, (object)(other)); }
+        public virtual void standard_copy ([global::System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, (object)(other)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual object clone ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, (object)(other)); }
+        public virtual object clone ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.ib(this, (object)(other)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual object standard_clone ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, (object)(other)); }
+        public virtual object standard_clone ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, (object)(other)); }
 
         /// <summary>
         /// Makes a shallow copy: fields are copied, and objects they refer to are shared. The same
@@ -168,63 +168,63 @@ namespace Impl {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual object deep_twin () { return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this); }
+        public virtual object deep_twin () { return IxbeNix.Library.Base.kernel.Impl.ANY.ie(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual object deep_clone ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, (object)(other)); }
+        public virtual object deep_clone ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.ig(this, (object)(other)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual void deep_copy ([global::System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.ht(this, (object)(other)); }
+        public virtual void deep_copy ([global::System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.ih(this, (object)(other)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual void internal_correct_mismatch () { IxbeNix.Library.Base.kernel.Impl.ANY.hu(this); }
+        public virtual void internal_correct_mismatch () { IxbeNix.Library.Base.kernel.Impl.ANY.ii(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual IxbeNix.Library.Base.kernel.STD_FILES io () { return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this); }
+        public virtual IxbeNix.Library.Base.kernel.STD_FILES io () { return IxbeNix.Library.Base.kernel.Impl.ANY.ij(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 @out () { return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this); }
+        public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 @out () { return IxbeNix.Library.Base.kernel.Impl.ANY.ik(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out () { return IxbeNix.Library.Base.kernel.Impl.ANY.hx(this); }
+        public virtual IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out () { return IxbeNix.Library.Base.kernel.Impl.ANY.il(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual void print ([global::System.Runtime.InteropServices.In] object o) { IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, (object)(o)); }
+        public virtual void print ([global::System.Runtime.InteropServices.In] object o) { IxbeNix.Library.Base.kernel.Impl.ANY.im(this, (object)(o)); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment () { return IxbeNix.Library.Base.kernel.Impl.ANY.hz(this); }
+        public virtual IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment () { return IxbeNix.Library.Base.kernel.Impl.ANY.ip(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual void default_create () { IxbeNix.Library.Base.kernel.Impl.ANY.ia(this); }
+        public virtual void default_create () { IxbeNix.Library.Base.kernel.Impl.ANY.iq(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual void default_rescue () { IxbeNix.Library.Base.kernel.Impl.ANY.ib(this); }
+        public virtual void default_rescue () { IxbeNix.Library.Base.kernel.Impl.ANY.ir(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual void do_nothing () { IxbeNix.Library.Base.kernel.Impl.ANY.ic(this); }
+        public virtual void do_nothing () { IxbeNix.Library.Base.kernel.Impl.ANY.it(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual object @default () { return IxbeNix.Library.Base.kernel.Impl.ANY.ie(this); }
+        public virtual object @default () { return IxbeNix.Library.Base.kernel.Impl.ANY.iu(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual IntPtr default_pointer () { return IxbeNix.Library.Base.kernel.Impl.ANY.ig(this); }
+        public virtual IntPtr default_pointer () { return IxbeNix.Library.Base.kernel.Impl.ANY.iv(this); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual object as_attached () { return IxbeNix.Library.Base.kernel.Impl.ANY.ih(this); }
+        public virtual object as_attached () { return IxbeNix.Library.Base.kernel.Impl.ANY.iw(this); }
 
 #endregion
 
@@ -479,7 +479,7 @@ namespace Impl {
         /// </summary>
         public static void _invariant_impl (global::APPLICATION Current) {
             if (!global::IxbeNix.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(global::APPLICATION).TypeHandle)) {
-                IxbeNix.Library.Base.kernel.Impl.ANY.ii(Current);
+                IxbeNix.Library.Base.kernel.Impl.ANY.ix(Current);
                 IxbeNix.Helpers.assembly_resolver.shared.Impl.AR_SHARED_SUBSCRIBER.ckz(Current);
                 IxbeNix.MetadataConsumer.Impl.SHARED_ASSEMBLY_LOADER.drj(Current);
                 IxbeNix.Library.Encoding.Impl.LOCALIZED_PRINTER.vpu(Current);

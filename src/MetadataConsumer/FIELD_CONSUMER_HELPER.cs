@@ -1,9 +1,5 @@
 namespace IxbeNix.MetadataConsumer
 {
-	namespace IxbeNix.MetadataConsumer
-	{
-		namespace IxbeNix.MetadataConsumer
-		{
 			namespace Impl
 			{
 				/// <summary>
@@ -370,6 +366,4 @@ namespace IxbeNix.MetadataConsumer
 					}
 				}
 			}
-		}
-	}
 }

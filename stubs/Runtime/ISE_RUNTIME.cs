@@ -18,6 +18,9 @@ namespace IxbeNix.Runtime {
 		/// <summary>Object that handles exceptions for the program; set once by the entry point.</summary>
 		public static object exception_manager;
 
+		/// <summary>The last exception that the program caught, for those that report it.</summary>
+		[ThreadStatic] public static Exception last_exception;
+
 		/// <summary>Depth of the rescue clauses being run; nothing here runs one, so it stays 0.</summary>
 		public static int rescue_level => 0;
 

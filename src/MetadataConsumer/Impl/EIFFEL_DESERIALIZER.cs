@@ -38,7 +38,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	[IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("EIFFEL_DESERIALIZER")]
 	[IxbeNix.Runtime.CA.EIFFEL_CONSUMABLE_ATTRIBUTE(false)]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.EIFFEL_DESERIALIZER))]
-	public sealed class EIFFEL_DESERIALIZER : global::IxbeNix.Library.Base.serialization.utilities.SED_MULTI_OBJECT_SERIALIZATION, global::IxbeNix.Helpers.logger.SHARED_LOGGER, global::IxbeNix.MetadataConsumer.EIFFEL_DESERIALIZER {
+	public sealed class EIFFEL_DESERIALIZER : global::IxbeNix.Library.Base.serialization.utilities.Impl.SED_MULTI_OBJECT_SERIALIZATION, global::IxbeNix.Helpers.logger.SHARED_LOGGER, global::IxbeNix.MetadataConsumer.EIFFEL_DESERIALIZER {
 		#region Attributes
 		
 		/// <summary>
@@ -144,7 +144,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 		[System.Diagnostics.DebuggerHidden()]
 		[System.Diagnostics.DebuggerStepThrough()]
 		public void deserialize(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL path, /*IN*/ [System.Runtime.InteropServices.In] int a_pos) {
-			IxbeNix.Library.Base.serialization.utilities.Impl.SED_MULTI_OBJECT_SERIALIZATION.deserialize(this, path, a_pos);
+			IxbeNix.Library.Base.serialization.utilities.Impl.SED_MULTI_OBJECT_SERIALIZATION.vow(this, path, a_pos);
 		}
 	
 		/// <summary>
@@ -154,7 +154,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 		[System.Diagnostics.DebuggerHidden()]
 		[System.Diagnostics.DebuggerStepThrough()]
 		public void serialize(/*IN*/ [System.Runtime.InteropServices.In] object a, /*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL path, /*IN*/ [System.Runtime.InteropServices.In] bool is_appending) {
-			IxbeNix.Library.Base.serialization.utilities.Impl.SED_MULTI_OBJECT_SERIALIZATION.serialize(this, a, path, is_appending);
+			IxbeNix.Library.Base.serialization.utilities.Impl.SED_MULTI_OBJECT_SERIALIZATION.vox(this, a, path, is_appending);
 		}
 	
 		/// <summary>
@@ -164,97 +164,97 @@ namespace IxbeNix.MetadataConsumer.Impl
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void log_last_exception() {
-			IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.log_last_exception(this);
+			IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.dql(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.kernel.@string.STRING_8 generator() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.generator(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.hn(this);
 		}
 	
 		[System.Diagnostics.DebuggerHidden()]
 		[System.Diagnostics.DebuggerStepThrough()]
 		public IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.generating_type(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.ho(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public bool conforms_to(/*IN*/ [System.Runtime.InteropServices.In] object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.conforms_to(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public bool same_type(/*IN*/ [System.Runtime.InteropServices.In] object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.same_type(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public bool is_equal(/*IN*/ [System.Runtime.InteropServices.In] object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.is_equal(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, other);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public bool standard_is_equal(/*IN*/ [System.Runtime.InteropServices.In] object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_is_equal(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, other);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public bool equal(/*IN*/ [System.Runtime.InteropServices.In] object a, /*IN*/ [System.Runtime.InteropServices.In] object b) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.equal(this, a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, a, b);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public bool standard_equal(/*IN*/ [System.Runtime.InteropServices.In] object a, /*IN*/ [System.Runtime.InteropServices.In] object b) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_equal(this, a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public bool is_deep_equal(/*IN*/ [System.Runtime.InteropServices.In] object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.is_deep_equal(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this, other);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public bool deep_equal(/*IN*/ [System.Runtime.InteropServices.In] object a, /*IN*/ [System.Runtime.InteropServices.In] object b) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_equal(this, a, b);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, a, b);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public object twin() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.twin(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.hy(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void copy(/*IN*/ [System.Runtime.InteropServices.In] object other) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.copy(this, other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void standard_copy(/*IN*/ [System.Runtime.InteropServices.In] object other) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.standard_copy(this, other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, other);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public object clone(/*IN*/ [System.Runtime.InteropServices.In] object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.clone(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.ib(this, other);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public object standard_clone(/*IN*/ [System.Runtime.InteropServices.In] object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.standard_clone(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other);
 		}
 	
 		
@@ -270,55 +270,55 @@ namespace IxbeNix.MetadataConsumer.Impl
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public object deep_twin() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_twin(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.ie(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public object deep_clone(/*IN*/ [System.Runtime.InteropServices.In] object other) {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.deep_clone(this, other);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.ig(this, other);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void deep_copy(/*IN*/ [System.Runtime.InteropServices.In] object other) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.deep_copy(this, other);
+			IxbeNix.Library.Base.kernel.Impl.ANY.ih(this, other);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void internal_correct_mismatch() {
-			IxbeNix.Library.Base.kernel.Impl.ANY.internal_correct_mismatch(this);
+			IxbeNix.Library.Base.kernel.Impl.ANY.ii(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.kernel.STD_FILES io() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.io(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.ij(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.kernel.@string.STRING_8 @out() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.@out(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.ik(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.tagged_out(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.il(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void print(/*IN*/ [System.Runtime.InteropServices.In] object o) {
-			IxbeNix.Library.Base.kernel.Impl.ANY.print(this, o);
+			IxbeNix.Library.Base.kernel.Impl.ANY.im(this, o);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.operating_environment(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.ip(this);
 		}
 	
 		/// <summary>
@@ -328,37 +328,37 @@ namespace IxbeNix.MetadataConsumer.Impl
 		[System.Diagnostics.DebuggerHidden()]
 		[System.Diagnostics.DebuggerStepThrough()]
 		public void default_create() {
-			IxbeNix.Library.Base.serialization.utilities.Impl.SED_MULTI_OBJECT_SERIALIZATION.default_create(this);
+			IxbeNix.Library.Base.serialization.utilities.Impl.SED_MULTI_OBJECT_SERIALIZATION.voz(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void default_rescue() {
-			IxbeNix.Library.Base.kernel.Impl.ANY.default_rescue(this);
+			IxbeNix.Library.Base.kernel.Impl.ANY.ir(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void do_nothing() {
-			IxbeNix.Library.Base.kernel.Impl.ANY.do_nothing(this);
+			IxbeNix.Library.Base.kernel.Impl.ANY.it(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public object @default() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.@default(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.iu(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public System.IntPtr default_pointer() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.default_pointer(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.iv(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public object as_attached() {
-			return IxbeNix.Library.Base.kernel.Impl.ANY.as_attached(this);
+			return IxbeNix.Library.Base.kernel.Impl.ANY.iw(this);
 		}
 	
 		/// <summary>
@@ -369,49 +369,49 @@ namespace IxbeNix.MetadataConsumer.Impl
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void session_store(/*IN*/ [System.Runtime.InteropServices.In] object an_object, /*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_writer, /*IN*/ [System.Runtime.InteropServices.In] bool a_optimized_for_retrieval) {
-			IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.session_store(this, an_object, a_writer, a_optimized_for_retrieval);
+			IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.awx(this, an_object, a_writer, a_optimized_for_retrieval);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void basic_store(/*IN*/ [System.Runtime.InteropServices.In] object an_object, /*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_writer, /*IN*/ [System.Runtime.InteropServices.In] bool a_optimized_for_retrieval) {
-			IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.basic_store(this, an_object, a_writer, a_optimized_for_retrieval);
+			IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.awy(this, an_object, a_writer, a_optimized_for_retrieval);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void independent_store(/*IN*/ [System.Runtime.InteropServices.In] object an_object, /*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_writer, /*IN*/ [System.Runtime.InteropServices.In] bool a_optimized_for_retrieval) {
-			IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.independent_store(this, an_object, a_writer, a_optimized_for_retrieval);
+			IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.awz(this, an_object, a_writer, a_optimized_for_retrieval);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void store(/*IN*/ [System.Runtime.InteropServices.In] object an_object, /*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_writer) {
-			IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.store(this, an_object, a_writer);
+			IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axa(this, an_object, a_writer);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void store_in_medium(/*IN*/ [System.Runtime.InteropServices.In] object an_object, /*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.kernel.IO_MEDIUM a_medium) {
-			IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.store_in_medium(this, an_object, a_medium);
+			IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axb(this, an_object, a_medium);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public object retrieved(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_reader, /*IN*/ [System.Runtime.InteropServices.In] bool a_is_gc_enabled) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.retrieved(this, a_reader, a_is_gc_enabled);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axc(this, a_reader, a_is_gc_enabled);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public object retrieved_from_medium(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.kernel.IO_MEDIUM a_medium) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.retrieved_from_medium(this, a_medium);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axd(this, a_medium);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.errors.SED_ERROR retrieved_error() {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.retrieved_error(this);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axe(this);
 		}
 	
 		/// <summary>
@@ -425,97 +425,97 @@ namespace IxbeNix.MetadataConsumer.Impl
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public uint eiffel_session_store() {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.eiffel_session_store(this);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axf(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public uint eiffel_basic_store() {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.eiffel_basic_store(this);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axg(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public uint eiffel_independent_store() {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.eiffel_independent_store(this);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axh(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public uint eiffel_recoverable_store() {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.eiffel_recoverable_store(this);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axi(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_SESSION_DESERIALIZER session_deserializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_reader) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.session_deserializer(this, a_reader);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axj(this, a_reader);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_BASIC_DESERIALIZER basic_deserializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_reader) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.basic_deserializer(this, a_reader);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axk(this, a_reader);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_RECOVERABLE_DESERIALIZER recoverable_deserializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_reader) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.recoverable_deserializer(this, a_reader);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axl(this, a_reader);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_SESSION_SERIALIZER session_serializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_writer) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.session_serializer(this, a_writer);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axm(this, a_writer);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_BASIC_SERIALIZER basic_serializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_writer) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.basic_serializer(this, a_writer);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axn(this, a_writer);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_RECOVERABLE_SERIALIZER recoverable_serializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_writer) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.recoverable_serializer(this, a_writer);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axo(this, a_writer);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_SESSION_DESERIALIZER internal_session_deserializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_reader) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.internal_session_deserializer(this, a_reader);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axp(this, a_reader);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_BASIC_DESERIALIZER internal_basic_deserializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_reader) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.internal_basic_deserializer(this, a_reader);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axq(this, a_reader);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_RECOVERABLE_DESERIALIZER internal_recoverable_deserializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_reader) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.internal_recoverable_deserializer(this, a_reader);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axr(this, a_reader);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_SESSION_SERIALIZER internal_session_serializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_writer) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.internal_session_serializer(this, a_writer);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axs(this, a_writer);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_BASIC_SERIALIZER internal_basic_serializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_writer) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.internal_basic_serializer(this, a_writer);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axt(this, a_writer);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.serialization.serializers.SED_RECOVERABLE_SERIALIZER internal_recoverable_serializer(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_writer) {
-			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.internal_recoverable_serializer(this, a_writer);
+			return IxbeNix.Library.Base.serialization.utilities.Impl.SED_STORABLE_FACILITIES.axu(this, a_writer);
 		}
 	
 		
@@ -526,31 +526,31 @@ namespace IxbeNix.MetadataConsumer.Impl
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.kernel.@string.STRING_8 log_source() {
-			return IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.log_source(this);
+			return IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.dqi(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public IxbeNix.Library.Base.kernel.@string.STRING_8 log_name() {
-			return IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.log_name(this);
+			return IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.dqj(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public bool source_ready() {
-			return IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.source_ready(this);
+			return IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.dqk(this);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void log_message(/*IN*/ [System.Runtime.InteropServices.In] IxbeNix.Library.Base.kernel.@string.STRING_8 a_message) {
-			IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.log_message(this, a_message);
+			IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.dqm(this, a_message);
 		}
 	
 		[System.Diagnostics.DebuggerStepThrough()]
 		[System.Diagnostics.DebuggerHidden()]
 		public void create_source() {
-			IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.create_source(this);
+			IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.dqn(this);
 		}
 	
 		#endregion
@@ -617,8 +617,8 @@ namespace IxbeNix.MetadataConsumer.Impl
 		public static void invariant(IxbeNix.MetadataConsumer.EIFFEL_DESERIALIZER CURRENT) {
 			if (!IxbeNix.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(global::IxbeNix.MetadataConsumer.EIFFEL_DESERIALIZER).TypeHandle))
 			{
-				IxbeNix.Library.Base.serialization.utilities.Impl.SED_MULTI_OBJECT_SERIALIZATION.invariant(CURRENT);
-				IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.invariant(CURRENT);
+				IxbeNix.Library.Base.serialization.utilities.Impl.SED_MULTI_OBJECT_SERIALIZATION.vpa(CURRENT);
+				IxbeNix.Helpers.logger.Impl.SHARED_LOGGER.dqo(CURRENT);
 			}
 		}
 		

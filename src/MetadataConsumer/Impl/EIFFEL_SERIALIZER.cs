@@ -28,7 +28,7 @@ namespace IxbeNix.MetadataConsumer.Impl
 	/// and setters only read or write those fields.
 	/// </summary>
 	[Serializable, RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.MetadataConsumer.EIFFEL_SERIALIZER)), EIFFEL_CONSUMABLE_ATTRIBUTE(false), EIFFEL_NAME_ATTRIBUTE("EIFFEL_SERIALIZER")]
-	public sealed class EIFFEL_SERIALIZER : IxbeNix.Library.Base.serialization.utilities.SED_MULTI_OBJECT_SERIALIZATION, IxbeNix.Helpers.logger.SHARED_LOGGER, IxbeNix.MetadataConsumer.EIFFEL_SERIALIZER
+	public sealed class EIFFEL_SERIALIZER : IxbeNix.Library.Base.serialization.utilities.Impl.SED_MULTI_OBJECT_SERIALIZATION, IxbeNix.Helpers.logger.SHARED_LOGGER, IxbeNix.MetadataConsumer.EIFFEL_SERIALIZER
 	{[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.ANY)), EIFFEL_NAME_ATTRIBUTE("deserialized_object")] public object vpi;[EIFFEL_NAME_ATTRIBUTE("last_file_position")] public int vpj;[EIFFEL_NAME_ATTRIBUTE("error_message")] public IxbeNix.Library.Base.kernel.@string.STRING_32 vpk;[EIFFEL_NAME_ATTRIBUTE("successful")] public bool vpl;[EIFFEL_NAME_ATTRIBUTE("retrieved_errors"), TYPE_FEATURE_ATTRIBUTE("_emdc_type_971")] public IxbeNix.Library.Base.structures.list.ARRAYED_LIST_REFERENCE vpm;protected IxbeNix.Runtime.Types.RT_GENERIC_TYPE vpn;
 				/// <summary>
 				/// Builds the runtime type descriptor for the retrieved_errors field: a generic
@@ -129,106 +129,106 @@ namespace IxbeNix.MetadataConsumer.Impl
 															return;
 					}[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.kernel.@string.STRING_8 generator()
-				{IxbeNix.Library.Base.kernel.@string.STRING_8 expressionResult4 = IxbeNix.Library.Base.kernel.Impl.ANY.hc(this); 
+				{IxbeNix.Library.Base.kernel.@string.STRING_8 expressionResult4 = IxbeNix.Library.Base.kernel.Impl.ANY.hn(this); 
 					return expressionResult4;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type()
-				{IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE expressionResult5 = IxbeNix.Library.Base.kernel.Impl.ANY.hd(this); 
+				{IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE expressionResult5 = IxbeNix.Library.Base.kernel.Impl.ANY.ho(this); 
 					return expressionResult5;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool conforms_to([In] object other)
-				{bool expressionResult6 = IxbeNix.Library.Base.kernel.Impl.ANY.he(this, other); 
+				{bool expressionResult6 = IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other); 
 					return expressionResult6;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool same_type([In] object other)
-				{bool expressionResult7 = IxbeNix.Library.Base.kernel.Impl.ANY.hf(this, other); 
+				{bool expressionResult7 = IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other); 
 					return expressionResult7;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool is_equal([In] object other)
-				{bool expressionResult8 = IxbeNix.Library.Base.kernel.Impl.ANY.hg(this, other); 
+				{bool expressionResult8 = IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, other); 
 					return expressionResult8;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]
 	public bool standard_is_equal([In] object other)
-				{bool expressionResult9 = IxbeNix.Library.Base.kernel.Impl.ANY.hh(this, other); 
+				{bool expressionResult9 = IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, other); 
 					return expressionResult9;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool equal([In] object a, [In] object b)
-				{bool expressionResult10 = IxbeNix.Library.Base.kernel.Impl.ANY.hi(this, a, b); 
+				{bool expressionResult10 = IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, a, b); 
 					return expressionResult10;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]
 	public bool standard_equal([In] object a, [In] object b)
-				{bool expressionResult11 = IxbeNix.Library.Base.kernel.Impl.ANY.hj(this, a, b); 
+				{bool expressionResult11 = IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b); 
 					return expressionResult11;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool is_deep_equal([In] object other)
-				{bool expressionResult12 = IxbeNix.Library.Base.kernel.Impl.ANY.hk(this, other); 
+				{bool expressionResult12 = IxbeNix.Library.Base.kernel.Impl.ANY.hw(this, other); 
 					return expressionResult12;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool deep_equal([In] object a, [In] object b)
-				{bool expressionResult13 = IxbeNix.Library.Base.kernel.Impl.ANY.hl(this, a, b); 
+				{bool expressionResult13 = IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, a, b); 
 					return expressionResult13;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]	public object twin()
-				{object expressionResult14 = IxbeNix.Library.Base.kernel.Impl.ANY.hm(this); 
+				{object expressionResult14 = IxbeNix.Library.Base.kernel.Impl.ANY.hy(this); 
 					return expressionResult14;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public void copy([In] object other)
-				{IxbeNix.Library.Base.kernel.Impl.ANY.hn(this, other); 
+				{IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other); 
 					return;
 }[DebuggerHidden]
 	[DebuggerStepThrough]
 	public void standard_copy([In] object other)
-				{IxbeNix.Library.Base.kernel.Impl.ANY.ho(this, other); 
+				{IxbeNix.Library.Base.kernel.Impl.ANY.ia(this, other); 
 					return;
 }[DebuggerHidden]
 	[DebuggerStepThrough]		public object clone([In] object other)
-				{object expressionResult15 = IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other); 
+				{object expressionResult15 = IxbeNix.Library.Base.kernel.Impl.ANY.ib(this, other); 
 					return expressionResult15;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]
 	public object standard_clone([In] object other)
-				{object expressionResult16 = IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other); 
+				{object expressionResult16 = IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other); 
 					return expressionResult16;
 				}		public object standard_twin()
 				{IxbeNix.MetadataConsumer.EIFFEL_SERIALIZER Result = (IxbeNix.MetadataConsumer.EIFFEL_SERIALIZER) this.MemberwiseClone();return Result;
 					}[DebuggerHidden]
 	[DebuggerStepThrough]	public object deep_twin()
-				{object expressionResult17 = IxbeNix.Library.Base.kernel.Impl.ANY.hr(this); 
+				{object expressionResult17 = IxbeNix.Library.Base.kernel.Impl.ANY.ie(this); 
 					return expressionResult17;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public object deep_clone([In] object other)
-				{object expressionResult18 = IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, other); 
+				{object expressionResult18 = IxbeNix.Library.Base.kernel.Impl.ANY.ig(this, other); 
 					return expressionResult18;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public void deep_copy([In] object other)
-				{IxbeNix.Library.Base.kernel.Impl.ANY.ht(this, other); 
+				{IxbeNix.Library.Base.kernel.Impl.ANY.ih(this, other); 
 					return;
 }[DebuggerHidden]
 	[DebuggerStepThrough]
 	public void internal_correct_mismatch()
-				{IxbeNix.Library.Base.kernel.Impl.ANY.hu(this); 
+				{IxbeNix.Library.Base.kernel.Impl.ANY.ii(this); 
 					return;
 }[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.kernel.STD_FILES io()
-				{IxbeNix.Library.Base.kernel.STD_FILES expressionResult19 = IxbeNix.Library.Base.kernel.Impl.ANY.hv(this); 
+				{IxbeNix.Library.Base.kernel.STD_FILES expressionResult19 = IxbeNix.Library.Base.kernel.Impl.ANY.ij(this); 
 					return expressionResult19;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.kernel.@string.STRING_8 @out()
-				{IxbeNix.Library.Base.kernel.@string.STRING_8 expressionResult20 = IxbeNix.Library.Base.kernel.Impl.ANY.hw(this); 
+				{IxbeNix.Library.Base.kernel.@string.STRING_8 expressionResult20 = IxbeNix.Library.Base.kernel.Impl.ANY.ik(this); 
 					return expressionResult20;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out()
-				{IxbeNix.Library.Base.kernel.@string.STRING_8 expressionResult21 = IxbeNix.Library.Base.kernel.Impl.ANY.hx(this); 
+				{IxbeNix.Library.Base.kernel.@string.STRING_8 expressionResult21 = IxbeNix.Library.Base.kernel.Impl.ANY.il(this); 
 					return expressionResult21;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public void print([In] object o)
-				{IxbeNix.Library.Base.kernel.Impl.ANY.hy(this, o); 
+				{IxbeNix.Library.Base.kernel.Impl.ANY.im(this, o); 
 					return;
 }[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment()
-				{IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT expressionResult22 = IxbeNix.Library.Base.kernel.Impl.ANY.hz(this); 
+				{IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT expressionResult22 = IxbeNix.Library.Base.kernel.Impl.ANY.ip(this); 
 					return expressionResult22;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]
@@ -245,25 +245,25 @@ namespace IxbeNix.MetadataConsumer.Impl
 				}
 [DebuggerHidden]
 	[DebuggerStepThrough]	public void default_rescue()
-				{IxbeNix.Library.Base.kernel.Impl.ANY.ib(this); 
+				{IxbeNix.Library.Base.kernel.Impl.ANY.ir(this); 
 					return;
 }[DebuggerHidden]
 	[DebuggerStepThrough]
 	public void do_nothing()
-				{IxbeNix.Library.Base.kernel.Impl.ANY.ic(this); 
+				{IxbeNix.Library.Base.kernel.Impl.ANY.it(this); 
 					return;
 }[DebuggerHidden]
 	[DebuggerStepThrough]		public object @default()
-				{object expressionResult23 = IxbeNix.Library.Base.kernel.Impl.ANY.ie(this); 
+				{object expressionResult23 = IxbeNix.Library.Base.kernel.Impl.ANY.iu(this); 
 					return expressionResult23;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]	public nint default_pointer()
-				{nint expressionResult24 = IxbeNix.Library.Base.kernel.Impl.ANY.ig(this); 
+				{nint expressionResult24 = IxbeNix.Library.Base.kernel.Impl.ANY.iv(this); 
 					return expressionResult24;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]
 	public object as_attached()
-				{object expressionResult25 = IxbeNix.Library.Base.kernel.Impl.ANY.ih(this); 
+				{object expressionResult25 = IxbeNix.Library.Base.kernel.Impl.ANY.iw(this); 
 					return expressionResult25;
 				}[DebuggerHidden]
 	[DebuggerStepThrough]

@@ -13,6 +13,10 @@ namespace IxbeNix.Library.Base.kernel {
 
 	/// <summary>Files of the file system.</summary>
 	public interface FILE : IO_MEDIUM {
+		/// <summary>Open the file named a_name for reading.</summary>
+		void make_open_read(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL a_name);
+		/// <summary>Open the file named a_name for writing.</summary>
+		void make_open_write(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL a_name);
 	}
 }
 
@@ -22,5 +26,6 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 
 	/// <summary>The console's standard files.</summary>
 	public interface CONSOLE : PLAIN_TEXT_FILE {
+		void make_open_stderr(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL a_name);
 	}
 }

@@ -26,16 +26,10 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 					yield return f;
 		}
 
-		static global::IxbeNix.Library.Base.kernel.@string.STRING_8 string_8(string s) {
-			var Result = new global::IxbeNix.Library.Base.kernel.@string.Impl.STRING_8();
-			Result.make_from_cil(s);
-			return Result;
-		}
-
 		/// <summary>generator: name of the class of Current.</summary>
 		public static global::IxbeNix.Library.Base.kernel.@string.STRING_8 hn(object Current) {
 			var a = (global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE)Attribute.GetCustomAttribute(Current.GetType(), typeof(global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE), false);
-			return string_8(a != null ? a.name : Current.GetType().Name);
+			return global::IxbeNix.Library.Base.kernel.@string.Create.STRING_8.make_from_cil(a != null ? a.name : Current.GetType().Name);
 		}
 
 		/// <summary>generating_type: type of Current.</summary>
@@ -153,11 +147,11 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 
 		/// <summary>tagged_out: class name and identity of Current.</summary>
 		public static global::IxbeNix.Library.Base.kernel.@string.STRING_8 il(object Current) =>
-			string_8(hn(Current).to_cil() + " [0x" + RuntimeHelpers.GetHashCode(Current).ToString("X8") + "]");
+			global::IxbeNix.Library.Base.kernel.@string.Create.STRING_8.make_from_cil(hn(Current).to_cil() + " [0x" + RuntimeHelpers.GetHashCode(Current).ToString("X8") + "]");
 
 		/// <summary>print: write the out of o on standard output.</summary>
 		public static void im(object Current, object o) {
-			if (o != null) ij(Current).output().put_string(o is global::IxbeNix.Library.Base.kernel.ANY x ? x.@out() : string_8(o.ToString()));
+			if (o != null) ij(Current).output().put_string(o is global::IxbeNix.Library.Base.kernel.ANY x ? x.@out() : global::IxbeNix.Library.Base.kernel.@string.Create.STRING_8.make_from_cil(o.ToString()));
 		}
 
 		/// <summary>operating_environment: facilities of the operating system.</summary>

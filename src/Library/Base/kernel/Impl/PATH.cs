@@ -24,18 +24,10 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 			return Result;
 		}
 
-		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_32 name() {
-			var Result = new global::IxbeNix.Library.Base.kernel.@string.Impl.STRING_32();
-			Result.make_from_cil(storage);
-			return Result;
-		}
+		public virtual global::IxbeNix.Library.Base.kernel.@string.STRING_32 name() => global::IxbeNix.Library.Base.kernel.@string.Create.STRING_32.make_from_cil(storage);
 
 		public override bool is_equal(object other) => other is PATH p && p.storage == storage;
-		public override global::IxbeNix.Library.Base.kernel.@string.STRING_8 @out() {
-			var Result = new global::IxbeNix.Library.Base.kernel.@string.Impl.STRING_8();
-			Result.make_from_cil(storage);
-			return Result;
-		}
+		public override global::IxbeNix.Library.Base.kernel.@string.STRING_8 @out() => global::IxbeNix.Library.Base.kernel.@string.Create.STRING_8.make_from_cil(storage);
 		public override bool Equals(object other) => is_equal(other);
 		public override int GetHashCode() => storage.GetHashCode();
 	}

@@ -7,13 +7,13 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 		/// <summary>The standard files shared by every object.</summary>
 		internal static readonly STD_FILES standard = new STD_FILES();
 
-		[NonSerialized] global::IxbeNix.Library.Base.kernel.dotnet.Impl.CONSOLE output_file, error_file;
+		[NonSerialized] global::IxbeNix.Library.Base.kernel.dotnet.CONSOLE output_file, error_file;
 
 		public virtual global::IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE output() =>
-			output_file ?? (output_file = global::IxbeNix.Library.Base.kernel.dotnet.Impl.CONSOLE.open(false));
+			output_file ?? (output_file = global::IxbeNix.Library.Base.kernel.dotnet.Create.CONSOLE.make_open_stdout(global::IxbeNix.Library.Base.kernel.@string.Create.STRING_8.make_from_cil("stdout")));
 
 		public virtual global::IxbeNix.Library.Base.kernel.dotnet.PLAIN_TEXT_FILE error() =>
-			error_file ?? (error_file = global::IxbeNix.Library.Base.kernel.dotnet.Impl.CONSOLE.open(true));
+			error_file ?? (error_file = global::IxbeNix.Library.Base.kernel.dotnet.Create.CONSOLE.make_open_stderr(global::IxbeNix.Library.Base.kernel.@string.Create.STRING_8.make_from_cil("stderr")));
 	}
 
 	/// <summary>A medium that writes its text to a System.IO.TextWriter.</summary>
@@ -22,13 +22,10 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 	public abstract class IO_MEDIUM : ANY, global::IxbeNix.Library.Base.kernel.IO_MEDIUM {
 		protected abstract global::System.IO.TextWriter text_writer();
 
-		/// <summary>Write s, whose characters are bytes in the console's encoding.</summary>
+		/// <summary>Write s; the .NET writer encodes it for the medium.</summary>
 		public virtual void put_string(global::IxbeNix.Library.Base.kernel.@string.STRING_8 s) {
-			string l_bytes = s.to_cil();
-			var l_area = new byte[l_bytes.Length];
-			for (int i = 0; i < l_area.Length; i++) l_area[i] = (byte)l_bytes[i];
 			global::System.IO.TextWriter w = text_writer();
-			w.Write(global::System.Console.OutputEncoding.GetString(l_area));
+			w.Write(s.to_cil());
 			w.Flush();
 		}
 
@@ -45,10 +42,14 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl {
 	[Serializable]
 	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("CONSOLE")]
 	public class CONSOLE : global::IxbeNix.Library.Base.kernel.Impl.IO_MEDIUM, global::IxbeNix.Library.Base.kernel.dotnet.CONSOLE {
-		bool is_error;
+		/// <summary>The console's stream: 0 standard input, 1 standard output, 2 standard error.</summary>
+		int stream;
 
-		internal static CONSOLE open(bool a_is_error) => new CONSOLE { is_error = a_is_error };
+		public virtual void make_open_read(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL a_name) { stream = 0; }
+		public virtual void make_open_write(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL a_name) { stream = 1; }
+		public virtual void make_open_stderr(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL a_name) { stream = 2; }
 
-		protected override global::System.IO.TextWriter text_writer() => is_error ? global::System.Console.Error : global::System.Console.Out;
+		protected override global::System.IO.TextWriter text_writer() =>
+			stream == 2 ? global::System.Console.Error : stream == 1 ? global::System.Console.Out : throw new global::System.IO.IOException("Standard input is not written to.");
 	}
 }

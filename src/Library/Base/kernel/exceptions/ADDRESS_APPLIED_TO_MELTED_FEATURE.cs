@@ -12,7 +12,7 @@ namespace IxbeNix.Library.Base.kernel.exceptions {
 [System.Serializable]
 [IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(ADDRESS_APPLIED_TO_MELTED_FEATURE))]
 [IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("ADDRESS_APPLIED_TO_MELTED_FEATURE")]
-public class ADDRESS_APPLIED_TO_MELTED_FEATURE : EIFFELSTUDIO_SPECIFIC_LANGUAGE_EXCEPTION {
+public class ADDRESS_APPLIED_TO_MELTED_FEATURE : EIFFELSTUDIO_SPECIFIC_LANGUAGE_EXCEPTION, System.Runtime.InteropServices._Exception {
 	/// <summary>
 	/// These overrides return runtime type descriptors. Three describe STRING_8 as a class type,
 	/// one describes Int32 as a basic type, and one describes the .NET EXCEPTION class.

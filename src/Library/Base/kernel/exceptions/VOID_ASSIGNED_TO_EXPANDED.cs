@@ -12,7 +12,6 @@ using OPERATING_ENVIRONMENT = IxbeNix.Library.Base.support.dotnet.OPERATING_ENVI
 using ANY_IMPL = IxbeNix.Library.Base.kernel.Impl.ANY;
 using IxbeNix.Library.Base.kernel.dotnet;
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.Library.Base.io;
 
 namespace IxbeNix.Library.Base.kernel.exceptions
 {
@@ -93,11 +92,11 @@ namespace IxbeNix.Library.Base.kernel.exceptions
 					// The rescue level is read into a local here but not used again in this
 					// method.
 					l_rescue_level = ISE_RUNTIME.rescue_level;
-			if (!Data.VOID_ASSIGNED_TO_EXPANDED.tag_done) {
+			if (!exceptions.Data.VOID_ASSIGNED_TO_EXPANDED.tag_done) {
 				// The done flag is set before the text is built, so a failure while building is
 				// not retried: every later call sees the flag and takes the cached-exception path
 				// instead.
-				Data.VOID_ASSIGNED_TO_EXPANDED.tag_done = true;
+				exceptions.Data.VOID_ASSIGNED_TO_EXPANDED.tag_done = true;
 				try
 				{
 					@string.Impl.IMMUTABLE_STRING_32 l_result = new @string.Impl.IMMUTABLE_STRING_32();
@@ -106,13 +105,13 @@ namespace IxbeNix.Library.Base.kernel.exceptions
 				l_text = new @string.Impl.STRING_8();
 				l_text.make_from_cil("Void assigned to expanded.");
 				((IMMUTABLE_STRING_32)(l_target)).make_from_string_8(l_text);
-					Data.VOID_ASSIGNED_TO_EXPANDED.tag_result = l_result;
+					exceptions.Data.VOID_ASSIGNED_TO_EXPANDED.tag_result = l_result;
 				}
 				catch (Exception ex) {
 					// A non-CLS exception arrives wrapped in RuntimeWrappedException; the inner
 					// object is stored so later calls see what the first call saw.
 					object _tmp_e = ex is RuntimeWrappedException ? ((RuntimeWrappedException)ex).WrappedException : ex;
-					Data.VOID_ASSIGNED_TO_EXPANDED.tag_exception = _tmp_e;
+					exceptions.Data.VOID_ASSIGNED_TO_EXPANDED.tag_exception = _tmp_e;
 					// The first caller gets the original exception with its stack intact; only
 					// later callers get the stored object.
 					throw;
@@ -120,8 +119,8 @@ namespace IxbeNix.Library.Base.kernel.exceptions
 			}
 			// On later calls a stored failure is thrown again before the result is read, so a
 			// caller never receives the null result left by a failed first build.
-			if (Data.VOID_ASSIGNED_TO_EXPANDED.tag_exception != null) {throw (Exception)Data.VOID_ASSIGNED_TO_EXPANDED.tag_exception;}
-			Result = Data.VOID_ASSIGNED_TO_EXPANDED.tag_result;
+			if (exceptions.Data.VOID_ASSIGNED_TO_EXPANDED.tag_exception != null) {throw (Exception)exceptions.Data.VOID_ASSIGNED_TO_EXPANDED.tag_exception;}
+			Result = exceptions.Data.VOID_ASSIGNED_TO_EXPANDED.tag_result;
 			return Result;
 		}
 

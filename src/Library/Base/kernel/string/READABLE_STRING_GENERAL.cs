@@ -10,5 +10,7 @@ namespace IxbeNix.Library.Base.kernel.@string {
 	public interface STRING_8 : READABLE_STRING_8 { }
 	public interface STRING_32 : READABLE_STRING_32 { }
 	public interface IMMUTABLE_STRING_8 : READABLE_STRING_8 { }
-	public interface IMMUTABLE_STRING_32 : READABLE_STRING_32 { }
+	public interface IMMUTABLE_STRING_32 : READABLE_STRING_32 {
+		void make_from_string_8(READABLE_STRING_8 a_string);
+	}
 }

@@ -9,7 +9,7 @@ using IxbeNix.Runtime.CA;
 			namespace IxbeNix.MetadataConsumer.Impl {
 [Serializable, EIFFEL_CONSUMABLE_ATTRIBUTE(false), RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH)), EIFFEL_NAME_ATTRIBUTE(@"ARGUMENT_ASSEMBLY_SWITCH")]
 public class ARGUMENT_ASSEMBLY_SWITCH:
-global::IxbeNix.Framework.ArgumentParser.switches.ARGUMENT_VALUE_SWITCH,
+global::IxbeNix.Framework.ArgumentParser.switches.Impl.ARGUMENT_VALUE_SWITCH,
 global::IxbeNix.MetadataConsumer.ARGUMENT_ASSEMBLY_SWITCH 			{
 
 	[EIFFEL_NAME_ATTRIBUTE(@"arg_name")]

@@ -514,7 +514,7 @@ public class EIFFEL_SED_DESERIALIZER
 	public static global::IxbeNix.MetadataConsumer.EIFFEL_SED_DESERIALIZER default_create()
 	{
 		global::IxbeNix.MetadataConsumer.EIFFEL_SED_DESERIALIZER Result;
-		Result = new global::IxbeNix.MetadataConsumer.Impl.EIFFEL_SED_DESERIALIZER();
+		Result = new global::IxbeNix.MetadataConsumer.Impl.EIFFEL_DESERIALIZER();
 		((global::IxbeNix.Library.Base.kernel.ANY)Result).default_create();
 		return Result;
 	}
@@ -533,7 +533,7 @@ public class EIFFEL_SED_SERIALIZER
 	public static global::IxbeNix.MetadataConsumer.EIFFEL_SED_SERIALIZER default_create()
 	{
 		global::IxbeNix.MetadataConsumer.EIFFEL_SED_SERIALIZER Result;
-		Result = new global::IxbeNix.MetadataConsumer.Impl.EIFFEL_SED_SERIALIZER();
+		Result = new global::IxbeNix.MetadataConsumer.Impl.EIFFEL_SERIALIZER();
 		((global::IxbeNix.Library.Base.kernel.ANY)Result).default_create();
 		return Result;
 	}
@@ -1110,11 +1110,11 @@ namespace   IxbeNix.MetadataConsumer.Create
 public class APPLICATION
 {
 #pragma warning disable 109
-	public static global::IxbeNix.MetadataConsumer.APPLICATION make()
+	public static global::APPLICATION make()
 	{
-		global::IxbeNix.MetadataConsumer.APPLICATION Result;
-		Result = new global::IxbeNix.MetadataConsumer.Impl.APPLICATION();
-		((global::IxbeNix.MetadataConsumer.APPLICATION)Result).make();
+		global::APPLICATION Result;
+		Result = new global::Impl.APPLICATION();
+		((global::APPLICATION)Result).make();
 		return Result;
 	}
 #pragma warning restore 109
@@ -1156,9 +1156,9 @@ public class MAIN
 		// raised while the application object is created or run goes through it. Swapping these
 		// two lines would let such failures reach the runtime without it.
 		IxbeNix.Runtime.ISE_RUNTIME.exception_manager = new  IxbeNix.Library.Base.kernel.dotnet.Impl.ISE_EXCEPTION_MANAGER ();
-		 // The root object is created and passed straight to xys. The tinfo argument is not read
-		 // here.
-		 IxbeNix.MetadataConsumer.Impl.APPLICATION.xys(new IxbeNix.MetadataConsumer.Impl.APPLICATION());
+		 // The root object is created and its creation routine make runs on it. The tinfo argument
+		 // is not read here.
+		 global::Impl.APPLICATION.make_impl(new global::Impl.APPLICATION());
         }
 	/// <summary>
 	/// Entry point. It runs the same start-up path with a fresh ANY instance as the type-info

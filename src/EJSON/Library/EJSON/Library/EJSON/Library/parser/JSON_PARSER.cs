@@ -1,0 +1,36 @@
+namespace IxbeNix.Library.Base.kernel {
+	/// <summary>Structures whose items can be iterated over.</summary>
+	public interface ITERABLE_REFERENCE : ANY { }
+}
+
+namespace IxbeNix.Library.Base.support {
+	/// <summary>Objects with a text for debuggers.</summary>
+	public interface DEBUG_OUTPUT { }
+}
+
+namespace EJSON.Library.EJSON.Library.EJSON.Library {
+	/// <summary>A JSON value.</summary>
+	public interface JSON_VALUE : global::IxbeNix.Library.Base.kernel.ANY { }
+
+	/// <summary>Reads JSON text into JSON values.</summary>
+	public interface JSON_PARSER : global::IxbeNix.Library.Base.kernel.ANY {
+		void make();
+		void make_with_string(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 a_string);
+		void make_parser(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 a_json_string);
+		/// <summary>The text to parse.</summary>
+		global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 representation();
+	}
+}
+
+namespace EJSON.Library.EJSON.Library.EJSON.Library.Impl {
+	[global::System.Serializable]
+	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("JSON_PARSER")]
+	public class JSON_PARSER : global::IxbeNix.Library.Base.kernel.Impl.ANY, global::EJSON.Library.EJSON.Library.EJSON.Library.JSON_PARSER {
+		global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 f_representation;
+
+		public virtual void make() => make_with_string(global::IxbeNix.Library.Base.kernel.@string.Create.STRING_8.make_from_cil(""));
+		public virtual void make_with_string(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 a_string) { f_representation = a_string; }
+		public virtual void make_parser(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 a_json_string) => make_with_string(a_json_string);
+		public virtual global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 representation() => f_representation;
+	}
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+
+namespace IxbeNix.Library.Base.structures.list.Impl {
+	/// <summary>A sequence kept in a System.Collections.Generic.List.</summary>
+	[Serializable]
+	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("LIST")]
+	public abstract class LIST_REFERENCE : global::IxbeNix.Library.Base.kernel.Impl.ANY, global::IxbeNix.Library.Base.structures.list.LIST_REFERENCE {
+		protected List<object> area = new List<object>();
+
+		public virtual int count() => area.Count;
+		public virtual object i_th(int i) => area[i - 1];
+		public virtual bool is_empty() => area.Count == 0;
+		public virtual void extend(object v) => area.Add(v);
+		public virtual void put_i_th(object v, int i) { area[i - 1] = v; }
+		/// <summary>Is v in the list, by equal?</summary>
+		public virtual bool has(object v) => area.Exists(x => global::IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, x, v));
+		public virtual void wipe_out() => area.Clear();
+
+		public IEnumerator<object> GetEnumerator() => area.GetEnumerator();
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => area.GetEnumerator();
+	}
+
+	[Serializable]
+	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("ARRAYED_LIST")]
+	public class ARRAYED_LIST_REFERENCE : LIST_REFERENCE, global::IxbeNix.Library.Base.structures.list.ARRAYED_LIST_REFERENCE {
+		public virtual void make(int n) { area = new List<object>(n); }
+	}
+
+	[Serializable]
+	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("LINKED_LIST")]
+	public class LINKED_LIST_REFERENCE : LIST_REFERENCE, global::IxbeNix.Library.Base.structures.list.LINKED_LIST_REFERENCE {
+		public virtual void make() { area = new List<object>(); }
+	}
+}
+
+namespace IxbeNix.Library.Base.structures.table.Impl {
+	/// <summary>Only its type is named, in the argument parser's run-time type descriptors.</summary>
+	[Serializable]
+	public class HASH_TABLE_REFERENCE_REFERENCE : global::IxbeNix.Library.Base.kernel.Impl.ANY { }
+}
+
+namespace IxbeNix.Library.Base.kernel.Impl {
+	/// <summary>A sequence of a fixed number of items, indexed from 1.</summary>
+	[Serializable]
+	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("ARRAY")]
+	public class ARRAY_REFERENCE : ANY, global::IxbeNix.Library.Base.kernel.ARRAY_REFERENCE {
+		object[] area = new object[0];
+
+		public virtual void make_filled(int a_count) { area = new object[a_count]; }
+		public virtual int count() => area.Length;
+		public virtual object i_th(int i) => area[i - 1];
+		public virtual void put(object v, int i) { area[i - 1] = v; }
+	}
+
+	/// <summary>Only its type is named, in the argument parser's run-time type descriptors.</summary>
+	[Serializable]
+	public class ARRAY_CHARACTER_32 : ANY { }
+}
