@@ -179,7 +179,7 @@ namespace IxbeNix.MetadataConsumer {
 			l_references.make();
 			foreach (AssemblyName l_reference in a_assembly.GetReferencedAssemblies().OrderBy(n => n.FullName, StringComparer.Ordinal)) {
 				Assembly l_referenced = load(l_reference, a_resolver);
-				if (l_referenced == null) continue;
+				if (l_referenced == null) throw new System.IO.FileNotFoundException("Assembly '" + l_reference.FullName + "', which " + a_assembly.GetName().Name + " refers to, was not found; give it, or its folder, with --reference.");
 				MC.CONSUMED_ASSEMBLY l_known = l_info.assembly_of_name(S32.make_from_cil(l_referenced.GetName().FullName));
 				MC.CONSUMED_ASSEMBLY l_reference_entry = l_known != null && l_known.is_consumed() ? l_known : entry(l_referenced, false);
 				l_references.extend(l_reference_entry);

@@ -18,8 +18,6 @@ namespace IxbeNix.MetadataConsumer {
 		public virtual void make(CONSUMED_ASSEMBLY an_assembly, READABLE_STRING_32 a_caption, READABLE_STRING_32 a_description, PATH a_location) {
 			f_assembly = an_assembly; f_caption = a_caption; f_description = a_description; f_location = a_location;
 		}
-		/// <summary>The assembly, or void for a failure before it could be read.</summary>
-		public virtual CONSUMED_ASSEMBLY assembly() => f_assembly;
 		public virtual READABLE_STRING_32 caption() => f_caption;
 		public virtual READABLE_STRING_32 description() => f_description;
 		public virtual PATH location() => f_location;

@@ -75,6 +75,20 @@ namespace MetadataConsumer.Tests {
 		}
 
 		[Fact]
+		public void references_are_found_beside_the_assembly_or_where_the_command_line_says() {
+			string l_alone = Path.Combine(Support.new_folder(), "Sample.dll");
+			File.Copy(Support.sample, l_alone);
+			string l_cache = Support.new_folder(), l_program = Support.program_alone();
+			var (code, output, error) = Support.run_from(l_program, "--add", l_alone, "--cache", l_cache);
+			Assert.Equal(1, code);
+			Assert.Contains("Error: Assembly 'SampleBase, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null', which Sample refers to, was not found", error);
+			(code, output, error) = Support.run_from(l_program, "--add", l_alone, "--cache", l_cache, "--reference", Support.folder, "--verbose");
+			Assert.Equal(0, code);
+			Assert.Contains("Referenced SampleBase, Version=0.0.0.0", output);
+			Assert.Equal("SampleBase.Base", read_type(l_cache, "Sample.Derived").base_type().name().to_cil());
+		}
+
+		[Fact]
 		public void names_are_formatted_in_the_consumer_style() {
 			var l_formatter = IxbeNix.Helpers.support.Create.NAME_FORMATTER.default_create();
 			string type(string s) => l_formatter.formatted_type_name(Support.s32(s)).to_cil();

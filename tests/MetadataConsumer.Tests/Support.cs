@@ -9,8 +9,11 @@ namespace MetadataConsumer.Tests {
 		public static string folder => AppDomain.CurrentDomain.BaseDirectory;
 		public static string sample => Path.Combine(folder, "Sample.dll");
 
-		public static (int code, string output, string error) run(params string[] a_arguments) {
-			var l_start = new ProcessStartInfo("mono", string.Join(" ", new[] { Path.Combine(folder, "MetadataConsumer.exe") }.Concat(a_arguments).Select(a => "\"" + a + "\""))) {
+		public static (int code, string output, string error) run(params string[] a_arguments) => run_from(folder, a_arguments);
+
+		/// <summary>Run the program installed in a_folder.</summary>
+		public static (int code, string output, string error) run_from(string a_folder, params string[] a_arguments) {
+			var l_start = new ProcessStartInfo("mono", string.Join(" ", new[] { Path.Combine(a_folder, "MetadataConsumer.exe") }.Concat(a_arguments).Select(a => "\"" + a + "\""))) {
 				UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
 			using (var l_process = Process.Start(l_start)) {
 				var l_error = l_process.StandardError.ReadToEndAsync();
@@ -18,6 +21,14 @@ namespace MetadataConsumer.Tests {
 				l_process.WaitForExit();
 				return (l_process.ExitCode, l_output, l_error.Result);
 			}
+		}
+
+		/// <summary>A folder with the program alone, so that the runtime finds no other assembly beside it.</summary>
+		public static string program_alone() {
+			string Result = new_folder();
+			foreach (string l_file in new[] { "MetadataConsumer.exe", "IxbeNix.Runtime.dll", "libemdc.so" })
+				File.Copy(Path.Combine(folder, l_file), Path.Combine(Result, l_file));
+			return Result;
 		}
 
 		public static string new_folder() {

@@ -51,5 +51,7 @@ namespace Sample {
 		public uint Value;
 	}
 
+	public class Derived : SampleBase.Base { }
+
 	internal class Hidden { }
 }

@@ -2,7 +2,6 @@ namespace IxbeNix.Library.Base.Encoding {
 	/// <summary>A character encoding, named by its code page.</summary>
 	public interface ENCODING : global::IxbeNix.Library.Base.kernel.ANY {
 		void make(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 a_code_page);
-		global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 code_page();
 		/// <summary>a_string as it stands after a round trip through the encoding: what it cannot encode is replaced.</summary>
 		global::IxbeNix.Library.Base.kernel.@string.STRING_32 encodable(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_GENERAL a_string);
 	}
@@ -40,7 +39,6 @@ namespace IxbeNix.Library.Base.Encoding.Impl {
 		global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 f_code_page;
 
 		public virtual void make(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 a_code_page) { f_code_page = a_code_page; }
-		public virtual global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 code_page() => f_code_page;
 
 		global::System.Text.Encoding dotnet_encoding() =>
 			int.TryParse(f_code_page.to_cil(), out int l_number) ? global::System.Text.Encoding.GetEncoding(l_number) : global::System.Text.Encoding.GetEncoding(f_code_page.to_cil());

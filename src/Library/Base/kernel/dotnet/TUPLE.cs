@@ -3,7 +3,6 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 	public interface TUPLE : global::IxbeNix.Library.Base.kernel.ANY {
 		object item(int i);
 		void put(object v, int i);
-		int count();
 	}
 }
 
@@ -19,6 +18,5 @@ namespace IxbeNix.Library.Base.kernel.dotnet.Impl {
 		public virtual void make() { }
 		public virtual object item(int i) => items[i - 1];
 		public virtual void put(object v, int i) { items[i - 1] = v; }
-		public virtual int count() => items.Length;
 	}
 }

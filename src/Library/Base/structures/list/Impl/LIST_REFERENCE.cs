@@ -13,8 +13,6 @@ namespace IxbeNix.Library.Base.structures.list.Impl {
 		public virtual bool is_empty() => area.Count == 0;
 		public virtual void extend(object v) => area.Add(v);
 		public virtual void put_i_th(object v, int i) { area[i - 1] = v; }
-		/// <summary>Is v in the list, by equal?</summary>
-		public virtual bool has(object v) => area.Exists(x => global::IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, x, v));
 		public virtual void wipe_out() => area.Clear();
 
 		public IEnumerator<object> GetEnumerator() => area.GetEnumerator();

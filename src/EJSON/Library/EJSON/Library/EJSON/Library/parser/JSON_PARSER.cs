@@ -17,8 +17,6 @@ namespace EJSON.Library.EJSON.Library.EJSON.Library {
 		void make();
 		void make_with_string(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 a_string);
 		void make_parser(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 a_json_string);
-		/// <summary>The text to parse.</summary>
-		global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 representation();
 	}
 }
 
@@ -31,6 +29,5 @@ namespace EJSON.Library.EJSON.Library.EJSON.Library.Impl {
 		public virtual void make() => make_with_string(global::IxbeNix.Library.Base.kernel.@string.Create.STRING_8.make_from_cil(""));
 		public virtual void make_with_string(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 a_string) { f_representation = a_string; }
 		public virtual void make_parser(global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 a_json_string) => make_with_string(a_json_string);
-		public virtual global::IxbeNix.Library.Base.kernel.@string.READABLE_STRING_8 representation() => f_representation;
 	}
 }

@@ -1,0 +1,5 @@
+namespace SampleBase {
+	public class Base {
+		public int Size;
+	}
+}
