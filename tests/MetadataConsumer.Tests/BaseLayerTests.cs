@@ -15,8 +15,9 @@ namespace MetadataConsumer.Tests {
 		[Fact]
 		public void term_columns_come_from_libemdc() {
 			var externals = IxbeNix.Framework.ArgumentParser.parsers.windows.Create.ARGUMENT_EXTERNALS.default_create();
-			// Standard output of a test run is no terminal, so the helper answers its default width.
-			Assert.Equal(80, externals.c_get_term_columns());
+			// When standard output is no terminal, the helper answers its default width.
+			if (System.Console.IsOutputRedirected) Assert.Equal(80, externals.c_get_term_columns());
+			else Assert.True(externals.c_get_term_columns() > 0);
 		}
 	}
 }
