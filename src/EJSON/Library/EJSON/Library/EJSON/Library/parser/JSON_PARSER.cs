@@ -20,6 +20,11 @@ namespace EJSON.Library.EJSON.Library.EJSON.Library {
 	}
 }
 
+namespace EJSON.Library.EJSON.Library.EJSON.Library.visitor {
+	/// <summary>Visits JSON values.</summary>
+	public interface JSON_VISITOR : global::IxbeNix.Library.Base.kernel.ANY { }
+}
+
 namespace EJSON.Library.EJSON.Library.EJSON.Library.Impl {
 	[global::System.Serializable]
 	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("JSON_PARSER")]
