@@ -130,7 +130,7 @@ namespace IxbeNix.MetadataConsumer {
 				if (!System.IO.File.Exists(l_path)) throw new System.IO.FileNotFoundException("File '" + l_path + "' does not exist.");
 				Assembly l_assembly;
 				try {
-					l_assembly = global::IxbeNix.MetadataConsumer.Impl.SHARED_ASSEMBLY_LOADER.drh(this).load_from(a_path);
+					l_assembly = global::IxbeNix.MetadataConsumer.Create.SHARED_ASSEMBLY_LOADER.default_create().assembly_loader().load_from(a_path);
 				} catch (BadImageFormatException) {
 					throw new BadImageFormatException("'" + l_path + "' is not a .NET assembly.");
 				}
