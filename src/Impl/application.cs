@@ -55,13 +55,11 @@ namespace Impl {
 				if (!a_verbose) {
 					Current.display_message_with_new_line(S32.make_from_cil(a.full_name().to_cil() + "  " + a.location().name().to_cil()));
 				} else {
-					Current.display_message_with_new_line(S32.make_from_cil(a.full_name().to_cil() + (a.is_consumed() ? "" : " (referenced only)")));
-					Current.display_message_with_new_line(S32.make_from_cil("   Version: " + a.version().to_cil()));
-					Current.display_message_with_new_line(S32.make_from_cil("   Culture: " + a.culture().to_cil()));
-					Current.display_message_with_new_line(S32.make_from_cil("   Public key token: " + a.public_key_token().to_cil()));
-					Current.display_message_with_new_line(S32.make_from_cil("   Runtime version: " + a.runtime_version().to_cil()));
-					Current.display_message_with_new_line(S32.make_from_cil("   Location: " + a.location().name().to_cil()));
-					Current.display_message_with_new_line(S32.make_from_cil("   Cache folder: " + a_manager.writer().paths().joined(a.cache_folder().name().to_cil()).name().to_cil()));
+					foreach (string l_line in new[] { a.full_name().to_cil() + (a.is_consumed() ? "" : " (referenced only)"),
+							"   Version: " + a.version().to_cil(), "   Culture: " + a.culture().to_cil(), "   Public key token: " + a.public_key_token().to_cil(),
+							"   Runtime version: " + a.runtime_version().to_cil(), "   Location: " + a.location().name().to_cil(),
+							"   Cache folder: " + a_manager.writer().paths().joined(a.cache_folder().name().to_cil()).name().to_cil() })
+						Current.display_message_with_new_line(S32.make_from_cil(l_line));
 				}
 			}
 			if (l_is_empty) Current.display_message_with_new_line(S32.make_from_cil("The cache " + a_manager.cache_path().name().to_cil() + " holds no assembly."));

@@ -223,6 +223,12 @@ namespace IxbeNix.MetadataConsumer {
 		public virtual bool is_successful() => f_last_error_message == null;
 		public virtual STRING_32 last_error_message() => f_last_error_message;
 
+		static MC.CACHE_PATH paths(PATH a_root) {
+			var Result = global::IxbeNix.MetadataConsumer.Create.CACHE_PATH.default_create();
+			Result.set_root(a_root);
+			return Result;
+		}
+
 		object read(PATH a_file, int a_position) {
 			var l_deserializer = global::IxbeNix.MetadataConsumer.Create.EIFFEL_DESERIALIZER.default_create();
 			l_deserializer.deserialize(a_file.name(), a_position);
@@ -233,8 +239,7 @@ namespace IxbeNix.MetadataConsumer {
 		/// <summary>What the cache at a_root holds: empty when it has no info file; void, with last_error_message, when the file cannot be read.</summary>
 		public virtual MC.CACHE_INFO info(PATH a_root) {
 			f_last_error_message = null;
-			var l_paths = global::IxbeNix.MetadataConsumer.Create.CACHE_PATH.default_create();
-			l_paths.set_root(a_root);
+			var l_paths = paths(a_root);
 			if (!System.IO.File.Exists(l_paths.info_path().name().to_cil())) return global::IxbeNix.MetadataConsumer.Create.CACHE_INFO_FACTORY.default_create().new_cache_info();
 			object l_info = read(l_paths.info_path(), 0);
 			if (is_successful() && !(l_info is MC.CACHE_INFO)) f_last_error_message = S32.make_from_cil("'" + l_paths.info_path().name().to_cil() + "' holds no cache information.");
@@ -244,28 +249,22 @@ namespace IxbeNix.MetadataConsumer {
 		/// <summary>The names and positions of the types of a_assembly, in the cache at a_root.</summary>
 		public virtual MC.CONSUMED_ASSEMBLY_TYPES assembly_types(PATH a_root, MC.CONSUMED_ASSEMBLY a_assembly) {
 			f_last_error_message = null;
-			var l_paths = global::IxbeNix.MetadataConsumer.Create.CACHE_PATH.default_create();
-			l_paths.set_root(a_root);
-			return read(l_paths.types_path(a_assembly), 0) as MC.CONSUMED_ASSEMBLY_TYPES;
+			return read(paths(a_root).types_path(a_assembly), 0) as MC.CONSUMED_ASSEMBLY_TYPES;
 		}
 
 		/// <summary>The assemblies that a_assembly refers to, in the cache at a_root.</summary>
 		public virtual MC.CONSUMED_ASSEMBLY_MAPPING assembly_mapping(PATH a_root, MC.CONSUMED_ASSEMBLY a_assembly) {
 			f_last_error_message = null;
-			var l_paths = global::IxbeNix.MetadataConsumer.Create.CACHE_PATH.default_create();
-			l_paths.set_root(a_root);
-			return read(l_paths.mapping_path(a_assembly), 0) as MC.CONSUMED_ASSEMBLY_MAPPING;
+			return read(paths(a_root).mapping_path(a_assembly), 0) as MC.CONSUMED_ASSEMBLY_MAPPING;
 		}
 
 		/// <summary>The type of .NET name a_dotnet_name of a_assembly, read at its recorded position; void if it has none.</summary>
 		public virtual MC.CONSUMED_TYPE consumed_type(PATH a_root, MC.CONSUMED_ASSEMBLY a_assembly, READABLE_STRING_GENERAL a_dotnet_name) {
 			MC.CONSUMED_ASSEMBLY_TYPES l_types = assembly_types(a_root, a_assembly);
 			if (l_types == null) return null;
-			var l_paths = global::IxbeNix.MetadataConsumer.Create.CACHE_PATH.default_create();
-			l_paths.set_root(a_root);
 			for (int i = 1; i <= l_types.count(); i++)
 				if (l_types.dotnet_name(i).to_cil() == a_dotnet_name.to_cil())
-					return read(l_paths.types_path(a_assembly), l_types.position(i)) as MC.CONSUMED_TYPE;
+					return read(paths(a_root).types_path(a_assembly), l_types.position(i)) as MC.CONSUMED_TYPE;
 			return null;
 		}
 	}

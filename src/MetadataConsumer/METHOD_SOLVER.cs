@@ -96,16 +96,13 @@ namespace IxbeNix.MetadataConsumer {
 
 		public virtual void solve() {
 			var l_formatter = global::IxbeNix.Helpers.support.Create.NAME_FORMATTER.default_create();
-			var l_taken = new HashSet<string>();
-			foreach (var l_group in f_members.GroupBy(m => m.name)) {
-				var l_members = l_group.OrderBy(m => m.arguments.Length).ThenBy(m => string.Join(",", m.arguments.Select(t => t.FullName ?? t.Name)), StringComparer.Ordinal).ToList();
-				f_names[l_members[0].key] = l_group.Key;
-				l_taken.Add(l_group.Key);
-			}
-			foreach (var l_group in f_members.GroupBy(m => m.name)) {
-				var l_members = l_group.OrderBy(m => m.arguments.Length).ThenBy(m => string.Join(",", m.arguments.Select(t => t.FullName ?? t.Name)), StringComparer.Ordinal).ToList();
-				foreach (var m in l_members.Skip(1)) {
-					string l_name = l_group.Key.TrimEnd('_') + string.Concat(m.arguments.Select(t => "_" + l_formatter.formatted_feature_name(S8.make_from_cil(t.Name.TrimEnd('&', '*', ']', '['))).to_cil().TrimEnd('_')));
+			var l_groups = f_members.GroupBy(m => m.name).Select(g => (name: g.Key, members: g.OrderBy(m => m.arguments.Length)
+				.ThenBy(m => string.Join(",", m.arguments.Select(t => t.FullName ?? t.Name)), StringComparer.Ordinal).ToList())).ToList();
+			var l_taken = new HashSet<string>(l_groups.Select(g => g.name));
+			foreach (var l_group in l_groups) {
+				f_names[l_group.members[0].key] = l_group.name;
+				foreach (var m in l_group.members.Skip(1)) {
+					string l_name = l_group.name.TrimEnd('_') + string.Concat(m.arguments.Select(t => "_" + l_formatter.formatted_feature_name(S8.make_from_cil(t.Name.TrimEnd('&', '*', ']', '['))).to_cil().TrimEnd('_')));
 					string l_unique = l_name;
 					for (int i = 2; l_taken.Contains(l_unique); i++) l_unique = l_name + "_" + i;
 					l_taken.Add(l_unique);
