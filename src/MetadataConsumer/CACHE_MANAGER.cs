@@ -142,7 +142,7 @@ namespace IxbeNix.MetadataConsumer {
 				} finally {
 					l_guard.unlock();
 				}
-			} catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException || e is BadImageFormatException || e is System.Security.SecurityException) {
+			} catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException || e is BadImageFormatException || e is TypeLoadException || e is System.Security.SecurityException) {
 				global::IxbeNix.Runtime.ISE_RUNTIME.last_exception = e;
 				f_last_error_message = S32.make_from_cil(e.Message);
 				var l_logger = global::IxbeNix.Helpers.logger.Create.SHARED_LOGGER.default_create();
@@ -179,7 +179,7 @@ namespace IxbeNix.MetadataConsumer {
 			l_references.make();
 			foreach (AssemblyName l_reference in a_assembly.GetReferencedAssemblies().OrderBy(n => n.FullName, StringComparer.Ordinal)) {
 				Assembly l_referenced = load(l_reference, a_resolver);
-				if (l_referenced == null) throw new System.IO.FileNotFoundException("Assembly '" + l_reference.FullName + "', which " + a_assembly.GetName().Name + " refers to, was not found; give it, or its folder, with --reference.");
+				if (l_referenced == null) throw missing_reference(l_reference.FullName, a_assembly);
 				MC.CONSUMED_ASSEMBLY l_known = l_info.assembly_of_name(S32.make_from_cil(l_referenced.GetName().FullName));
 				MC.CONSUMED_ASSEMBLY l_reference_entry = l_known != null && l_known.is_consumed() ? l_known : entry(l_referenced, false);
 				l_references.extend(l_reference_entry);
@@ -201,6 +201,10 @@ namespace IxbeNix.MetadataConsumer {
 			if (!l_serializer.successful()) throw new System.IO.IOException(l_serializer.error_message().to_cil());
 			f_notifier?.notify_consumed(l_entry);
 		}
+
+		/// <summary>The failure to report when the assembly named a_name, which a_referrer refers to, cannot be found.</summary>
+		public static System.IO.FileNotFoundException missing_reference(string a_name, Assembly a_referrer) =>
+			new System.IO.FileNotFoundException("Assembly '" + a_name + "', which " + a_referrer.GetName().Name + " refers to, was not found; give it, or its folder, with --reference.");
 
 		static string l_name_of(MC.CONSUMED_ASSEMBLY a) => a.full_name().to_cil();
 

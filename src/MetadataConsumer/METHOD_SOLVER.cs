@@ -50,13 +50,15 @@ namespace IxbeNix.MetadataConsumer {
 
 		public virtual void make(ConstructorInfo a_constructor) { f_constructor = a_constructor; }
 
-		/// <summary>The creation routine: make, then make_ and the argument names when there are arguments.</summary>
-		public virtual MC.CONSUMED_CONSTRUCTOR consumed_constructor(MC.CONSUMED_REFERENCED_TYPE a_declaring_type) {
-			ParameterInfo[] l_parameters = f_constructor.GetParameters();
+		/// <summary>The name that the creation routine would take: make, then make_ and the argument names when there are arguments.</summary>
+		public virtual STRING_8 creation_name() {
 			var l_formatter = global::IxbeNix.Helpers.support.Create.NAME_FORMATTER.default_create();
-			string l_name = "make" + string.Concat(l_parameters.Select(p => "_" + l_formatter.formatted_feature_name(S8.make_from_cil(p.Name ?? "arg")).to_cil().TrimEnd('_')));
-			return global::IxbeNix.MetadataConsumer.Create.CONSUMED_CONSTRUCTOR.make(S8.make_from_cil(l_name), global::IxbeNix.MetadataConsumer.Create.ARGUMENT_SOLVER.default_create().arguments(l_parameters), f_constructor.IsPublic, a_declaring_type);
+			return S8.make_from_cil("make" + string.Concat(f_constructor.GetParameters().Select(p => "_" + l_formatter.formatted_feature_name(S8.make_from_cil(p.Name ?? "arg")).to_cil().TrimEnd('_'))));
 		}
+
+		/// <summary>The creation routine named a_name.</summary>
+		public virtual MC.CONSUMED_CONSTRUCTOR consumed_constructor(STRING_8 a_name, MC.CONSUMED_REFERENCED_TYPE a_declaring_type) =>
+			global::IxbeNix.MetadataConsumer.Create.CONSUMED_CONSTRUCTOR.make(a_name, global::IxbeNix.MetadataConsumer.Create.ARGUMENT_SOLVER.default_create().arguments(f_constructor.GetParameters()), f_constructor.IsPublic, a_declaring_type);
 	}
 
 	/// <summary>Solves the arguments of a routine.</summary>
@@ -80,32 +82,44 @@ namespace IxbeNix.MetadataConsumer {
 	}
 
 	/// <summary>
-	/// Gives the features of a type distinct names: of the members that would take the same name,
-	/// the one with the fewest arguments keeps it, and the others add the names of their argument types.
+	/// Gives the features of a type distinct names. A member that redefines an inherited one keeps the name that
+	/// the type it comes from gives it. Of the other members that would take the same name, the one with the fewest
+	/// arguments keeps it, unless an inherited member has it, and the others add the names of their argument types.
 	/// </summary>
 	[Serializable]
 	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("OVERLOAD_SOLVER")]
 	public class OVERLOAD_SOLVER : global::IxbeNix.Library.Base.kernel.Impl.ANY {
-		[NonSerialized] List<(object key, string name, Type[] arguments)> f_members;
+		[NonSerialized] List<(object key, string name, Type[] arguments, object precursor)> f_members;
 		[NonSerialized] Dictionary<object, string> f_names;
 
-		public virtual void make() { f_members = new List<(object, string, Type[])>(); f_names = new Dictionary<object, string>(); }
+		public virtual void make() { f_members = new List<(object, string, Type[], object)>(); f_names = new Dictionary<object, string>(); }
 
-		/// <summary>Record the member a_key, whose name would be a_name, with its argument types.</summary>
-		public virtual void add(object a_key, STRING_8 a_name, Type[] a_arguments) => f_members.Add((a_key, a_name.to_cil(), a_arguments));
+		/// <summary>Take the names that a_parent has solved: its members are inherited.</summary>
+		public virtual void inherit(OVERLOAD_SOLVER a_parent) { foreach (var n in a_parent.f_names) f_names[n.Key] = n.Value; }
+
+		/// <summary>Record the member a_key, whose name would be a_name, with its argument types; a_precursor: the key of the member that it redefines, or void.</summary>
+		public virtual void add(object a_key, STRING_8 a_name, Type[] a_arguments, object a_precursor) => f_members.Add((a_key, a_name.to_cil(), a_arguments, a_precursor));
 
 		public virtual void solve() {
 			var l_formatter = global::IxbeNix.Helpers.support.Create.NAME_FORMATTER.default_create();
-			var l_groups = f_members.GroupBy(m => m.name).Select(g => (name: g.Key, members: g.OrderBy(m => m.arguments.Length)
+			var l_inherited = new HashSet<string>(f_names.Values);
+			var l_new = new List<(object key, string name, Type[] arguments, object precursor)>();
+			foreach (var m in f_members)
+				if (m.precursor != null && f_names.TryGetValue(m.precursor, out string l_name)) f_names[m.key] = l_name;
+				else l_new.Add(m);
+			var l_groups = l_new.GroupBy(m => m.name).Select(g => (name: g.Key, members: g.OrderBy(m => m.arguments.Length)
 				.ThenBy(m => string.Join(",", m.arguments.Select(t => t.FullName ?? t.Name)), StringComparer.Ordinal).ToList())).ToList();
-			var l_taken = new HashSet<string>(l_groups.Select(g => g.name));
+			var l_taken = new HashSet<string>(l_groups.Select(g => g.name).Concat(l_inherited));
 			foreach (var l_group in l_groups) {
-				f_names[l_group.members[0].key] = l_group.name;
-				foreach (var m in l_group.members.Skip(1)) {
-					string l_name = l_group.name.TrimEnd('_') + string.Concat(m.arguments.Select(t => "_" + l_formatter.formatted_feature_name(S8.make_from_cil(t.Name.TrimEnd('&', '*', ']', '['))).to_cil().TrimEnd('_')));
+				var l_others = l_group.members;
+				if (!l_inherited.Contains(l_group.name)) {
+					f_names[l_group.members[0].key] = l_group.name;
+					l_others = l_group.members.Skip(1).ToList();
+				}
+				foreach (var m in l_others) {
+					string l_name = m.arguments.Length == 0 ? l_group.name : l_group.name.TrimEnd('_') + string.Concat(m.arguments.Select(t => "_" + l_formatter.formatted_feature_name(S8.make_from_cil(t.Name.TrimEnd('&', '*', ']', '['))).to_cil().TrimEnd('_')));
 					string l_unique = l_name;
-					for (int i = 2; l_taken.Contains(l_unique); i++) l_unique = l_name + "_" + i;
-					l_taken.Add(l_unique);
+					for (int i = 2; !l_taken.Add(l_unique); i++) l_unique = l_name.TrimEnd('_') + "_" + i;
 					f_names[m.key] = l_unique;
 				}
 			}

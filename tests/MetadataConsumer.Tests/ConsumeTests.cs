@@ -35,12 +35,16 @@ namespace MetadataConsumer.Tests {
 			Assert.Equal("Count", l_procedures["set_count"]);
 			Assert.DoesNotContain("add_unsigned", l_procedures.Keys);
 			Assert.DoesNotContain("take", l_procedures.Keys);
-			Assert.Contains("get_hash_code", items<MC.CONSUMED_FUNCTION>(l_type.functions()).Select(f => f.eiffel_name().to_cil()));
+			Assert.Contains("get_hash_code_string", items<MC.CONSUMED_FUNCTION>(l_type.functions()).Select(f => f.eiffel_name().to_cil()));
 			var l_fields = items<MC.CONSUMED_FIELD>(l_type.fields()).ToDictionary(f => f.dotnet_name().to_cil());
 			Assert.Equal("42", ((MC.CONSUMED_LITERAL_FIELD)l_fields["MaxCount"]).value().to_cil());
 			Assert.Equal("\"Hello\"", ((MC.CONSUMED_LITERAL_FIELD)l_fields["Greeting"]).value().to_cil());
 			Assert.Equal("0.5", ((MC.CONSUMED_LITERAL_FIELD)l_fields["Ratio"]).value().to_cil());
 			Assert.True(l_fields["Name"].is_init_only());
+			var l_constants = items<MC.CONSUMED_LITERAL_FIELD>(read_type(l_cache, "Sample.Reader").fields()).ToDictionary(f => f.dotnet_name().to_cil(), f => f.value()?.to_cil());
+			Assert.Null(l_constants["Nothing"]);
+			Assert.Equal("'%%'", l_constants["Percent"]);
+			Assert.Equal("\"a%/10/b\"", l_constants["Lines"]);
 			var l_property = items<MC.CONSUMED_PROPERTY>(l_type.properties()).Single();
 			Assert.Equal("get_capacity", l_property.getter().eiffel_name().to_cil());
 			Assert.Equal("set_capacity", l_property.setter().eiffel_name().to_cil());
@@ -54,6 +58,20 @@ namespace MetadataConsumer.Tests {
 			Assert.True(read_type(l_cache, "Sample.Options").is_flags_enum());
 			Assert.Null(read_type(l_cache, "Sample.Unsigned"));
 			Assert.Null(read_type(l_cache, "Sample.Hidden"));
+		}
+
+		[Fact]
+		public void each_feature_gets_a_name_of_its_own_and_a_redefined_one_keeps_the_inherited_name() {
+			string l_cache = Support.new_folder();
+			Assert.Equal(0, Support.run("--add", Support.sample, "--cache", l_cache).code);
+			MC.CONSUMED_TYPE l_reader = read_type(l_cache, "Sample.Reader");
+			Assert.Equal(new[] { "make_input", "make_input_text_reader" }, items<MC.CONSUMED_CONSTRUCTOR>(l_reader.constructors()).Select(c => c.eiffel_name().to_cil()));
+			Assert.Equal("+", items<MC.CONSUMED_FUNCTION>(l_reader.functions()).Single(f => f.dotnet_name().to_cil() == "op_Addition").eiffel_keyword().to_cil());
+			Assert.Equal("ITEM", read_type(l_cache, "Sample.Box`1+Item").eiffel_name().to_cil());
+			Assert.Equal(new[] { "write", "write_string_int32" }, items<MC.CONSUMED_PROCEDURE>(read_type(l_cache, "Sample.Writer").procedures()).Where(p => p.dotnet_name().to_cil() == "Write").Select(p => p.eiffel_name().to_cil()));
+			var l_text_writer = items<MC.CONSUMED_PROCEDURE>(read_type(l_cache, "Sample.TextWriter").procedures()).ToDictionary(p => p.dotnet_name().to_cil(), p => p.eiffel_name().to_cil());
+			Assert.Equal("write_string_int32", l_text_writer["Write"]);
+			Assert.Equal("print_string", l_text_writer["Print"]);
 		}
 
 		[Fact]
@@ -86,6 +104,15 @@ namespace MetadataConsumer.Tests {
 			Assert.Equal(0, code);
 			Assert.Contains("Referenced SampleBase, Version=0.0.0.0", output);
 			Assert.Equal("SampleBase.Base", read_type(l_cache, "Sample.Derived").base_type().name().to_cil());
+
+			// T1 refers to Sample, whose Derived cannot be loaded without SampleBase.
+			string l_t1 = Support.new_folder();
+			var l_builder = System.AppDomain.CurrentDomain.DefineDynamicAssembly(new System.Reflection.AssemblyName("T1"), System.Reflection.Emit.AssemblyBuilderAccess.Save, l_t1);
+			l_builder.DefineDynamicModule("T1", "T1.dll").DefineType("T1.User", System.Reflection.TypeAttributes.Public, typeof(Sample.ArrayList)).CreateType();
+			l_builder.Save("T1.dll");
+			(code, output, error) = Support.run_from(l_program, "--add", Path.Combine(l_t1, "T1.dll"), "--cache", Support.new_folder(), "--reference", Path.GetDirectoryName(l_alone));
+			Assert.Equal(1, code);
+			Assert.Contains("Error: Assembly 'SampleBase, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null', which Sample refers to, was not found", error);
 		}
 
 		[Fact]

@@ -53,5 +53,29 @@ namespace Sample {
 
 	public class Derived : SampleBase.Base { }
 
+	public class Reader {
+		public const string Nothing = null;
+		public const char Percent = '%';
+		public const string Lines = "a\nb";
+		public Reader(System.IO.Stream input) { }
+		public Reader(System.IO.TextReader input) { }
+		public static Reader operator +(Reader a, Reader b) => a;
+	}
+
+	public class Box<T> {
+		public class Item { }
+	}
+
+	public class Writer {
+		public virtual void Write(string text) { }
+		public virtual void Write(string text, int count) { }
+		public void Print(int value) { }
+	}
+
+	public class TextWriter : Writer {
+		public override void Write(string text, int count) { }
+		public void Print(string value) { }
+	}
+
 	internal class Hidden { }
 }

@@ -57,10 +57,10 @@ namespace IxbeNix.Helpers.support.Impl {
 
 		public virtual STRING_8 formatted_type_name(READABLE_STRING_GENERAL a_name) {
 			string l_name = a_name.to_cil();
-			int l_tick = l_name.IndexOf('`');
-			if (l_tick >= 0) l_name = l_name.Substring(0, l_tick);
 			string l_namespace = l_name.LastIndexOf('.') > 0 ? l_name.Substring(0, l_name.LastIndexOf('.')) : "";
 			l_name = l_name.Substring(l_name.LastIndexOfAny(new[] { '.', '+' }) + 1);
+			int l_tick = l_name.IndexOf('`');
+			if (l_tick >= 0) l_name = l_name.Substring(0, l_tick);
 			string Result = words(l_name).ToUpperInvariant();
 			if (Result.Length == 0 || char.IsDigit(Result[0])) Result = "T_" + Result;
 			if (reserved_classes.Contains(Result))
