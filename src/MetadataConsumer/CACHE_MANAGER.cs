@@ -81,7 +81,7 @@ namespace IxbeNix.MetadataConsumer {
 		public virtual void make() => make_with_path(global::IxbeNix.MetadataConsumer.Create.CACHE_SETTINGS.default_create().default_cache_path());
 
 		public virtual void make_with_path(PATH a_path) {
-			f_cache_path = a_path.canonical_path();
+			f_cache_path = global::IxbeNix.MetadataConsumer.Create.SHARED_CONSUMER_UTILITIES.default_create().format_path(a_path);
 			f_writer = global::IxbeNix.MetadataConsumer.Create.CACHE_WRITER.make();
 			f_writer.set_cache_path(f_cache_path);
 		}

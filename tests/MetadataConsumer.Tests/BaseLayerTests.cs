@@ -6,10 +6,9 @@ namespace MetadataConsumer.Tests {
 		static S8 s8(string s) { var r = new S8(); r.make_from_cil(s); return r; }
 
 		[Fact]
-		public void format_path_gives_the_canonical_path() {
-			var utilities = IxbeNix.MetadataConsumer.Create.SHARED_CONSUMER_UTILITIES.default_create();
+		public void the_cache_path_is_made_canonical() {
 			var path = IxbeNix.Library.Base.kernel.Create.PATH.make_from_string(s8("/tmp/a/../b/./c/"));
-			Assert.Equal("/tmp/b/c", utilities.format_path(path).name().to_cil());
+			Assert.Equal("/tmp/b/c", IxbeNix.MetadataConsumer.Create.CACHE_MANAGER.make_with_path(path).cache_path().name().to_cil());
 		}
 
 		[Fact]

@@ -56,13 +56,37 @@ namespace IxbeNix.ComplianceChecker.Engine.entities.factories.Impl {
 	[Serializable]
 	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("EC_CHECKED_ENTITY_FACTORY")]
 	public class EC_CHECKED_ENTITY_FACTORY : global::IxbeNix.Library.Base.kernel.Impl.ANY, global::IxbeNix.ComplianceChecker.Engine.entities.factories.EC_CHECKED_ENTITY_FACTORY {
+		/// <summary>checked_entities_table: the entities checked so far, by their reflection object; made on first use.</summary>
+		protected static System.Collections.Hashtable checked_entities_table() {
+			lock (global::IxbeNix.ComplianceChecker.Engine.cache.Data.EC_CHECKED_CACHE.checked_entities_table_sync) {
+				if (!global::IxbeNix.ComplianceChecker.Engine.cache.Data.EC_CHECKED_CACHE.checked_entities_table_done) {
+					global::IxbeNix.ComplianceChecker.Engine.cache.Data.EC_CHECKED_CACHE.checked_entities_table_done = true;
+					global::IxbeNix.ComplianceChecker.Engine.cache.Data.EC_CHECKED_CACHE.checked_entities_table_result = new System.Collections.Hashtable();
+					global::IxbeNix.ComplianceChecker.Engine.cache.Data.EC_CHECKED_CACHE.checked_entities_table_ready = true;
+				}
+				return global::IxbeNix.ComplianceChecker.Engine.cache.Data.EC_CHECKED_CACHE.checked_entities_table_result;
+			}
+		}
+
+		/// <summary>The entity checked for a_key, made by a_new when a_key has none yet.</summary>
+		static T checked_entity<T>(object a_key, Func<T> a_new) where T : class {
+			System.Collections.Hashtable l_table = checked_entities_table();
+			if (!(l_table[a_key] is T Result)) {
+				Result = a_new();
+				l_table[a_key] = Result;
+			}
+			return Result;
+		}
+
 		/// <summary>An abstract class or an interface is checked with its abstract members; another type by itself.</summary>
-		public virtual global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_TYPE checked_type(Type a_type) =>
+		public virtual global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_TYPE checked_type(Type a_type) => checked_entity(a_type, () =>
 			a_type.IsAbstract && !a_type.IsSealed
 				? (global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_TYPE)global::IxbeNix.ComplianceChecker.Engine.entities.Create.EC_CHECKED_ABSTRACT_TYPE.make(a_type)
-				: global::IxbeNix.ComplianceChecker.Engine.entities.Create.EC_CHECKED_TYPE.make(a_type);
+				: global::IxbeNix.ComplianceChecker.Engine.entities.Create.EC_CHECKED_TYPE.make(a_type));
 
-		public virtual global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER checked_member(MemberInfo a_member) {
+		public virtual global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER checked_member(MemberInfo a_member) => checked_entity(a_member, () => new_checked_member(a_member));
+
+		static global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER new_checked_member(MemberInfo a_member) {
 			switch (a_member) {
 				case FieldInfo f: return global::IxbeNix.ComplianceChecker.Engine.entities.Create.EC_CHECKED_MEMBER_FIELD.make(f);
 				case EventInfo e: return global::IxbeNix.ComplianceChecker.Engine.entities.Create.EC_CHECKED_MEMBER_EVENT.make(e);
@@ -90,8 +114,17 @@ namespace IxbeNix.ComplianceChecker.Engine.entities.Impl {
 			return f_reason;
 		}
 
-		protected static global::IxbeNix.ComplianceChecker.Engine.EC_CHECKED_REASON_CONSTANTS reasons() =>
-			global::IxbeNix.ComplianceChecker.Engine.Create.EC_CHECKED_REASON_CONSTANTS.default_create();
+		/// <summary>non_compliant_reasons: the texts of the reasons, made on first use.</summary>
+		protected static global::IxbeNix.ComplianceChecker.Engine.EC_CHECKED_REASON_CONSTANTS non_compliant_reasons() {
+			lock (global::IxbeNix.ComplianceChecker.Engine.entities.Data.EC_CHECKED_ENTITY.non_compliant_reasons_sync) {
+				if (!global::IxbeNix.ComplianceChecker.Engine.entities.Data.EC_CHECKED_ENTITY.non_compliant_reasons_done) {
+					global::IxbeNix.ComplianceChecker.Engine.entities.Data.EC_CHECKED_ENTITY.non_compliant_reasons_done = true;
+					global::IxbeNix.ComplianceChecker.Engine.entities.Data.EC_CHECKED_ENTITY.non_compliant_reasons_result = global::IxbeNix.ComplianceChecker.Engine.Create.EC_CHECKED_REASON_CONSTANTS.default_create();
+					global::IxbeNix.ComplianceChecker.Engine.entities.Data.EC_CHECKED_ENTITY.non_compliant_reasons_ready = true;
+				}
+				return global::IxbeNix.ComplianceChecker.Engine.entities.Data.EC_CHECKED_ENTITY.non_compliant_reasons_result;
+			}
+		}
 
 		/// <summary>The value of the CLSCompliant attribute of a_provider, or null when it has none.</summary>
 		protected static bool? marked(ICustomAttributeProvider a_provider) {
@@ -110,7 +143,7 @@ namespace IxbeNix.ComplianceChecker.Engine.entities.Impl {
 
 		/// <summary>Why a type in a signature is not compliant, or null.</summary>
 		protected static STRING_32 type_reason(Type a_type) {
-			if (a_type.IsPointer) return reasons().pointer_type(a_type.ToString());
+			if (a_type.IsPointer) return non_compliant_reasons().pointer_type(a_type.ToString());
 			if (a_type.HasElementType) return type_reason(a_type.GetElementType());
 			if (a_type.IsGenericParameter) return null;
 			if (a_type.IsGenericType && !a_type.IsGenericTypeDefinition)
@@ -118,7 +151,7 @@ namespace IxbeNix.ComplianceChecker.Engine.entities.Impl {
 					STRING_32 l_reason = type_reason(l_argument);
 					if (l_reason != null) return l_reason;
 				}
-			return marked_type(a_type) == false ? reasons().non_compliant_type(a_type.ToString()) : null;
+			return marked_type(a_type) == false ? non_compliant_reasons().non_compliant_type(a_type.ToString()) : null;
 		}
 	}
 
@@ -127,7 +160,7 @@ namespace IxbeNix.ComplianceChecker.Engine.entities.Impl {
 	public class EC_CHECKED_ASSEMBLY : EC_CHECKED_ENTITY, global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_ASSEMBLY {
 		[NonSerialized] Assembly f_assembly;
 		public virtual void make(Assembly a_assembly) { f_assembly = a_assembly; }
-		protected override STRING_32 checked_reason() => marked(f_assembly) == false ? reasons().non_compliant_attribute() : null;
+		protected override STRING_32 checked_reason() => marked(f_assembly) == false ? non_compliant_reasons().non_compliant_attribute() : null;
 	}
 
 	[Serializable]
@@ -136,7 +169,7 @@ namespace IxbeNix.ComplianceChecker.Engine.entities.Impl {
 		[NonSerialized] protected Type f_type;
 		public virtual void make(Type a_type) { f_type = a_type; }
 		protected override STRING_32 checked_reason() {
-			if (marked_type(f_type) == false) return reasons().non_compliant_attribute();
+			if (marked_type(f_type) == false) return non_compliant_reasons().non_compliant_attribute();
 			if (f_type.BaseType != null) {
 				STRING_32 l_reason = type_reason(f_type.BaseType);
 				if (l_reason != null) return l_reason;
@@ -154,7 +187,7 @@ namespace IxbeNix.ComplianceChecker.Engine.entities.Impl {
 			if (Result == null)
 				foreach (MethodInfo m in f_type.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
 					if (m.IsAbstract && (m.IsPublic || m.IsFamily || m.IsFamilyOrAssembly) && !global::IxbeNix.ComplianceChecker.Engine.entities.Create.EC_CHECKED_MEMBER_METHOD.make(m).is_compliant())
-						return reasons().non_compliant_abstract_member(m.Name);
+						return non_compliant_reasons().non_compliant_abstract_member(m.Name);
 			return Result;
 		}
 	}
@@ -180,7 +213,7 @@ namespace IxbeNix.ComplianceChecker.Engine.entities.Impl {
 
 		protected override STRING_32 checked_reason() {
 			bool? l_mark = marked(f_member) ?? (f_member.DeclaringType != null ? marked_type(f_member.DeclaringType) : null);
-			if (l_mark == false) return reasons().non_compliant_attribute();
+			if (l_mark == false) return non_compliant_reasons().non_compliant_attribute();
 			foreach (Type t in signature_types()) {
 				STRING_32 l_reason = type_reason(t);
 				if (l_reason != null) return l_reason;

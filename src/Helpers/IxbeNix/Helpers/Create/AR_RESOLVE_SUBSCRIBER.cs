@@ -1,7 +1,7 @@
-using IxbeNix.Helpers.assembly_resolver;
-using IxbeNix.Helpers.assembly_resolver.Impl;
+using IxbeNix.Helpers.IxbeNix.Helpers;
+using IxbeNix.Helpers.IxbeNix.Helpers.Impl;
 
-namespace IxbeNix.Helpers.assembly_resolver.Create
+namespace IxbeNix.Helpers.IxbeNix.Helpers.Create
 {
 	public class AR_RESOLVE_SUBSCRIBER
 	{
@@ -9,10 +9,10 @@ namespace IxbeNix.Helpers.assembly_resolver.Create
 		/// Runs the type's own argument-free make on a fresh object. Any exception from make
 		/// reaches the caller.
 		/// </summary>
-		public static global::IxbeNix.Helpers.assembly_resolver.AR_RESOLVE_SUBSCRIBER make()
+		public static global::IxbeNix.Helpers.IxbeNix.Helpers.AR_RESOLVE_SUBSCRIBER make()
 		{
-			global::IxbeNix.Helpers.assembly_resolver.AR_RESOLVE_SUBSCRIBER result = new global::IxbeNix.Helpers.assembly_resolver.Impl.AR_RESOLVE_SUBSCRIBER();
-			((global::IxbeNix.Helpers.assembly_resolver.AR_RESOLVE_SUBSCRIBER)result).make();
+			global::IxbeNix.Helpers.IxbeNix.Helpers.AR_RESOLVE_SUBSCRIBER result = new global::IxbeNix.Helpers.IxbeNix.Helpers.Impl.AR_RESOLVE_SUBSCRIBER();
+			((global::IxbeNix.Helpers.IxbeNix.Helpers.AR_RESOLVE_SUBSCRIBER)result).make();
 			return result;
 		}
 	}

@@ -1,8 +1,8 @@
 using System;
-using IxbeNix.Helpers.assembly_resolver;
-using IxbeNix.Helpers.assembly_resolver.Impl;
+using IxbeNix.Helpers.IxbeNix.Helpers;
+using IxbeNix.Helpers.IxbeNix.Helpers.Impl;
 
-namespace IxbeNix.Helpers.assembly_resolver.Create
+namespace IxbeNix.Helpers.IxbeNix.Helpers.Create
 {
 	public class AR_SUBSCRIPTION
 	{
@@ -10,10 +10,10 @@ namespace IxbeNix.Helpers.assembly_resolver.Create
 		/// domain and resolver go to make unchanged. This method does not check either for null
 		/// before creating the subscription.
 		/// </summary>
-		public static global::IxbeNix.Helpers.assembly_resolver.AR_SUBSCRIPTION make(System.AppDomain domain, global::IxbeNix.Helpers.assembly_resolver.AR_RESOLVER resolver)
+		public static global::IxbeNix.Helpers.IxbeNix.Helpers.AR_SUBSCRIPTION make(System.AppDomain domain, global::IxbeNix.Helpers.IxbeNix.Helpers.AR_RESOLVER resolver)
 		{
-			global::IxbeNix.Helpers.assembly_resolver.AR_SUBSCRIPTION result = new global::IxbeNix.Helpers.assembly_resolver.Impl.AR_SUBSCRIPTION();
-			((global::IxbeNix.Helpers.assembly_resolver.AR_SUBSCRIPTION)result).make(domain, resolver);
+			global::IxbeNix.Helpers.IxbeNix.Helpers.AR_SUBSCRIPTION result = new global::IxbeNix.Helpers.IxbeNix.Helpers.Impl.AR_SUBSCRIPTION();
+			((global::IxbeNix.Helpers.IxbeNix.Helpers.AR_SUBSCRIPTION)result).make(domain, resolver);
 			return result;
 		}
 	}

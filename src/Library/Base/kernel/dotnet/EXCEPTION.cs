@@ -109,6 +109,8 @@ namespace IxbeNix.Library.Base.kernel.dotnet {
 
 		public virtual string ____class_name() => generator().to_cil();
 		public virtual void _invariant() { }
+		/// <summary>Invariant of EXCEPTION: it has no clause of its own.</summary>
+		public static void fj(EXCEPTION a) { }
 		public override string ToString() => @out().to_cil();
 	}
 
@@ -197,6 +199,12 @@ namespace IxbeNix.Library.Base.kernel.exceptions.Data {
 	}
 
 	public sealed class ADDRESS_APPLIED_TO_MELTED_FEATURE {
+		public static bool tag_done;
+		public static global::IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 tag_result;
+		public static object tag_exception;
+	}
+
+	public sealed class DEVELOPER_EXCEPTION {
 		public static bool tag_done;
 		public static global::IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 tag_result;
 		public static object tag_exception;

@@ -1,6 +1,5 @@
 #pragma warning disable 162, 219, 414
 using IxbeNix.Runtime;
-using IxbeNix.Runtime.Attributes;
 using System;
 using IxbeNix.Library.Base.kernel;
 using IxbeNix.Library.Base.kernel.exceptions;
@@ -17,7 +16,7 @@ namespace IxbeNix.Library.Base.kernel.exceptions {
 	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("DATA_EXCEPTION")]
 	[global::System.Serializable]
 	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.exceptions.DATA_EXCEPTION))]
-	public abstract class DATA_EXCEPTION : EIFFEL_RUNTIME_EXCEPTION {
+	public abstract class DATA_EXCEPTION : EIFFEL_RUNTIME_EXCEPTION, System.Runtime.InteropServices._Exception {
 		#region Type
 		/// <summary>
 		/// Each type query builds a new RT_CLASS_TYPE on every call and returns no shared instance.

@@ -7,7 +7,7 @@ namespace IxbeNix.Library.Base.kernel.exceptions {
 [System.Serializable]
 [IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("DEVELOPER_EXCEPTION")]
 [IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(DEVELOPER_EXCEPTION))]
-public class DEVELOPER_EXCEPTION : IxbeNix.Library.Base.kernel.dotnet.EXCEPTION {
+public class DEVELOPER_EXCEPTION : IxbeNix.Library.Base.kernel.dotnet.EXCEPTION, System.Runtime.InteropServices._Exception {
 /// <summary>
 /// These type descriptors report the runtime types of inherited features: STRING_8 for the
 /// string-typed results, a basic int, and EXCEPTION for the last.
@@ -28,8 +28,8 @@ public override IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 tag() {
 	// returns the same IMMUTABLE_STRING_32 object; tag_done is set before the body runs, so a
 	// re-entrant call during construction skips the body and returns whatever tag_result holds at
 	// that moment.
-	if (!Data.DEVELOPER_EXCEPTION.tag_done) {
-		Data.DEVELOPER_EXCEPTION.tag_done = true;
+	if (!exceptions.Data.DEVELOPER_EXCEPTION.tag_done) {
+		exceptions.Data.DEVELOPER_EXCEPTION.tag_done = true;
 		try {
 			{
 				IxbeNix.Library.Base.kernel.@string.Impl.IMMUTABLE_STRING_32 tuple_8 = new IxbeNix.Library.Base.kernel.@string.Impl.IMMUTABLE_STRING_32();
@@ -39,7 +39,7 @@ public override IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 tag() {
 				// 32-bit immutable form returned by tag.
 				tuple_10.make_from_cil("Developer exception.");
 				((IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32)(mutation_tuple_9)).make_from_string_8((tuple_10));
-				Data.DEVELOPER_EXCEPTION.tag_result = tuple_8;
+				exceptions.Data.DEVELOPER_EXCEPTION.tag_result = tuple_8;
 			}
 		} catch (System.Exception __object) {
 			// Non-System.Exception throws arrive wrapped in RuntimeWrappedException; the inner
@@ -49,7 +49,7 @@ public override IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 tag() {
 				: __object;
 			// Once construction has failed, tag_done stays true and the failure is remembered, so
 			// the tag is never built again and every later call rethrows this object.
-			Data.DEVELOPER_EXCEPTION.tag_exception = __exception;
+			exceptions.Data.DEVELOPER_EXCEPTION.tag_exception = __exception;
 			// The first caller gets the failure with its original stack, while later callers get
 			// it from the throw below.
 			throw;
@@ -57,8 +57,8 @@ public override IxbeNix.Library.Base.kernel.@string.IMMUTABLE_STRING_32 tag() {
 	}
 	// Later calls rethrow the recorded failure instead of returning an unset tag_result; the cast
 	// assumes the stored object is a System.Exception.
-	if (Data.DEVELOPER_EXCEPTION.tag_exception != null) throw (System.Exception)Data.DEVELOPER_EXCEPTION.tag_exception;
-	return Data.DEVELOPER_EXCEPTION.tag_result;
+	if (exceptions.Data.DEVELOPER_EXCEPTION.tag_exception != null) throw (System.Exception)exceptions.Data.DEVELOPER_EXCEPTION.tag_exception;
+	return exceptions.Data.DEVELOPER_EXCEPTION.tag_result;
 }
 public override string dotnet_message() { return base.dotnet_message(); }
 public override IxbeNix.Library.Base.kernel.@string.STRING_8 message() { return base.message(); }

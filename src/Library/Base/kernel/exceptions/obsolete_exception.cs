@@ -3,15 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
 using IxbeNix.Runtime;
-using IxbeNix.Library.Base.kernel.internals;
-using IxbeNix.Library.Base.kernel.cil;
-using IxbeNix.Library.Base.kernel.io;
-using IxbeNix.Library.Base.kernel.commands;
-using IxbeNix.Library.Base.mapping;
-using IxbeNix.Library.Base.kernel.tuple;
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.Library.Base.common_library;
-using IxbeNix.Library.Base.kernel.memory;
 using IxbeNix.Library.Base.support.dotnet;
 using IxbeNix.Library.Base.support;
 namespace IxbeNix.Library.Base.kernel.exceptions {
@@ -22,7 +14,7 @@ namespace IxbeNix.Library.Base.kernel.exceptions {
 	[System.Serializable]
 	[IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("OBSOLETE_EXCEPTION")]
 	[IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(OBSOLETE_EXCEPTION))]
-	public abstract class OBSOLETE_EXCEPTION : IxbeNix.Library.Base.kernel.dotnet.EXCEPTION {
+	public abstract class OBSOLETE_EXCEPTION : IxbeNix.Library.Base.kernel.dotnet.EXCEPTION, System.Runtime.InteropServices._Exception {
 		/// <summary>
 		/// Empty on purpose. Tag and trace are set afterwards through make_with_tag_and_trace, not
 		/// by construction.

@@ -18,7 +18,7 @@ namespace IxbeNix.Library.Base.kernel.exceptions {
 	[Serializable]
 	[EIFFEL_NAME_ATTRIBUTE(@"SYS_EXCEPTION")]
 	[RT_INTERFACE_TYPE_ATTRIBUTE(typeof(SYS_EXCEPTION))]
-	public abstract class SYS_EXCEPTION : global::IxbeNix.Library.Base.kernel.dotnet.EXCEPTION {
+	public abstract class SYS_EXCEPTION : global::IxbeNix.Library.Base.kernel.dotnet.EXCEPTION, System.Runtime.InteropServices._Exception {
 		#region Type generation
 		
 		/// <summary>
@@ -369,9 +369,9 @@ namespace IxbeNix.Library.Base.kernel.exceptions {
 
 		[DebuggerStepThroughAttribute]
 		[DebuggerHiddenAttribute]
-		public override STD_FILES io()
+		public override IxbeNix.Library.Base.kernel.STD_FILES io()
 		{
-			STD_FILES result = ANY.ij(this);
+			IxbeNix.Library.Base.kernel.STD_FILES result = ANY.ij(this);
 			return result;
 		}
 

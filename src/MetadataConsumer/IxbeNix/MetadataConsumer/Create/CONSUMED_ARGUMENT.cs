@@ -1,8 +1,8 @@
 using IxbeNix.Library.Base.kernel.@string;
-using IxbeNix.MetadataConsumer;
-using IxbeNix.MetadataConsumer.Impl;
+using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer;
+using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl;
 
-namespace IxbeNix.MetadataConsumer.Create
+namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
 {
 	public class CONSUMED_ARGUMENT
 	{
@@ -10,10 +10,10 @@ namespace IxbeNix.MetadataConsumer.Create
 		/// dotnet_name, eiffel_name and type reach make unchanged and in this order. Both names are
 		/// STRING_8, so swapping them at a call site still compiles.
 		/// </summary>
-		public static global::IxbeNix.MetadataConsumer.CONSUMED_ARGUMENT make(global::IxbeNix.Library.Base.kernel.@string.STRING_8 dotnet_name, global::IxbeNix.Library.Base.kernel.@string.STRING_8 eiffel_name, global::IxbeNix.MetadataConsumer.CONSUMED_REFERENCED_TYPE type)
+		public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_ARGUMENT make(global::IxbeNix.Library.Base.kernel.@string.STRING_8 dotnet_name, global::IxbeNix.Library.Base.kernel.@string.STRING_8 eiffel_name, global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_REFERENCED_TYPE type)
 		{
-			global::IxbeNix.MetadataConsumer.CONSUMED_ARGUMENT result = new global::IxbeNix.MetadataConsumer.Impl.CONSUMED_ARGUMENT();
-			((global::IxbeNix.MetadataConsumer.CONSUMED_ARGUMENT)result).make(dotnet_name, eiffel_name, type);
+			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_ARGUMENT result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.CONSUMED_ARGUMENT();
+			((global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_ARGUMENT)result).make(dotnet_name, eiffel_name, type);
 			return result;
 		}
 	}

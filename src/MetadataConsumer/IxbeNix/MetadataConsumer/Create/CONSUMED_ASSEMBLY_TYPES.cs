@@ -1,7 +1,7 @@
-using IxbeNix.MetadataConsumer;
-using IxbeNix.MetadataConsumer.Impl;
+using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer;
+using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl;
 
-namespace IxbeNix.MetadataConsumer.Create
+namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
 {
 	public class CONSUMED_ASSEMBLY_TYPES
 	{
@@ -9,10 +9,10 @@ namespace IxbeNix.MetadataConsumer.Create
 		/// count reaches make unchanged. Zero or negative values are not rejected here, so any
 		/// range rule is left to make.
 		/// </summary>
-		public static global::IxbeNix.MetadataConsumer.CONSUMED_ASSEMBLY_TYPES make(int count)
+		public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_ASSEMBLY_TYPES make(int count)
 		{
-			global::IxbeNix.MetadataConsumer.CONSUMED_ASSEMBLY_TYPES result = new global::IxbeNix.MetadataConsumer.Impl.CONSUMED_ASSEMBLY_TYPES();
-			((global::IxbeNix.MetadataConsumer.CONSUMED_ASSEMBLY_TYPES)result).make(count);
+			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_ASSEMBLY_TYPES result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.CONSUMED_ASSEMBLY_TYPES();
+			((global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_ASSEMBLY_TYPES)result).make(count);
 			return result;
 		}
 	}

@@ -1,16 +1,16 @@
-namespace IxbeNix.MetadataConsumer.Create
+namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
 {
 	/// <summary>
 	/// Creation entry point for CONSUMED_FUNCTION. It builds the Impl object, runs make, and
 	/// returns it through the public type.
 	/// </summary>
 	public class CONSUMED_FUNCTION {
-		public static global::IxbeNix.MetadataConsumer.CONSUMED_FUNCTION make(
+		public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_FUNCTION make(
 			global::IxbeNix.Library.Base.kernel.@string.STRING_8 a_encoded_type_name,
 			global::IxbeNix.Library.Base.kernel.@string.STRING_8 a_encoded_signature,
 			global::IxbeNix.Library.Base.kernel.@string.STRING_8 a_name,
 			global::IxbeNix.Library.Base.kernel.ARRAY_REFERENCE a_arguments,
-			global::IxbeNix.MetadataConsumer.CONSUMED_REFERENCED_TYPE a_return_type,
+			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_REFERENCED_TYPE a_return_type,
 			bool a_is_static,
 			bool a_is_overloaded,
 			bool a_is_virtual,
@@ -20,8 +20,8 @@ namespace IxbeNix.MetadataConsumer.Create
 			bool a_is_unsafe,
 			bool a_is_operator,
 			bool a_is_generic,
-			global::IxbeNix.MetadataConsumer.CONSUMED_REFERENCED_TYPE a_enclosing_type) {
-			global::IxbeNix.MetadataConsumer.Impl.CONSUMED_FUNCTION Result = new global::IxbeNix.MetadataConsumer.Impl.CONSUMED_FUNCTION();
+			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CONSUMED_REFERENCED_TYPE a_enclosing_type) {
+			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.CONSUMED_FUNCTION Result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.CONSUMED_FUNCTION();
 			// Nine bool flags are passed positionally. Note that overloaded comes before virtual
 			// here, while CONSUMED_PROCEDURE.make puts virtual first, so the two signatures are
 			// not interchangeable.

@@ -1,8 +1,8 @@
 using IxbeNix.Library.Base.kernel;
-using IxbeNix.MetadataConsumer;
-using IxbeNix.MetadataConsumer.Impl;
+using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer;
+using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl;
 
-namespace IxbeNix.MetadataConsumer.Create
+namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
 {
 	public class FEATURE_ATTRIBUTE
 	{
@@ -10,9 +10,9 @@ namespace IxbeNix.MetadataConsumer.Create
 		/// Creates a fresh attribute object and runs default_create through ANY before returning
 		/// it. Each call yields a new instance.
 		/// </summary>
-		public static global::IxbeNix.MetadataConsumer.FEATURE_ATTRIBUTE default_create()
+		public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FEATURE_ATTRIBUTE default_create()
 		{
-			global::IxbeNix.MetadataConsumer.FEATURE_ATTRIBUTE result = new global::IxbeNix.MetadataConsumer.Impl.FEATURE_ATTRIBUTE();
+			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.FEATURE_ATTRIBUTE result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.FEATURE_ATTRIBUTE();
 			((global::IxbeNix.Library.Base.kernel.ANY)result).default_create();
 			return result;
 		}

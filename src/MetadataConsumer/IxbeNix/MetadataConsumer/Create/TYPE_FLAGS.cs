@@ -1,7 +1,7 @@
-using IxbeNix.MetadataConsumer;
-using IxbeNix.MetadataConsumer.Impl;
+using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer;
+using IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl;
 
-namespace IxbeNix.MetadataConsumer.Create
+namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Create
 {
 	public class TYPE_FLAGS
 	{
@@ -9,9 +9,9 @@ namespace IxbeNix.MetadataConsumer.Create
 		/// Creates the Impl object and runs default_create via the base ANY type before returning
 		/// it as TYPE_FLAGS.
 		/// </summary>
-		public static global::IxbeNix.MetadataConsumer.TYPE_FLAGS default_create()
+		public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_FLAGS default_create()
 		{
-			global::IxbeNix.MetadataConsumer.TYPE_FLAGS result = new global::IxbeNix.MetadataConsumer.Impl.TYPE_FLAGS();
+			global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.TYPE_FLAGS result = new global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Impl.TYPE_FLAGS();
 			((global::IxbeNix.Library.Base.kernel.ANY)result).default_create();
 			return result;
 		}

@@ -32,7 +32,7 @@ using IxbeNix.MetadataConsumer;
 using pcre;
 using pcre.implementation;
 
-namespace IxbeNix.MetadataConsumer.Data
+namespace IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.Data
 {
 	/// <summary>
 	/// Static slots for a single CACHE_MUTEX_GUARD that is computed once and shared by every user
@@ -49,7 +49,7 @@ namespace IxbeNix.MetadataConsumer.Data
 		/// Null until a caller stores a guard. The bool fields start as false and the exception
 		/// slot starts as null.
 		/// </summary>
-		public static global::IxbeNix.MetadataConsumer.CACHE_MUTEX_GUARD guard_result;
+		public static global::IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.IxbeNix.MetadataConsumer.CACHE_MUTEX_GUARD guard_result;
 
 		public static bool guard_ready;
 
