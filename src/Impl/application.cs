@@ -31,7 +31,7 @@ namespace Impl {
 						Environment.ExitCode = 1;
 					} else if (a_parser.is_verbose()) {
 						foreach (MC.CONSUMED_ASSEMBLY a in l_manager.writer().consumed_assemblies())
-							Current.display_message_with_new_line(S32.make_from_cil((a.is_consumed() ? "Consumed " : "Referenced ") + a.full_name().to_cil() + " into " + l_manager.writer().paths().joined(a.cache_folder().name().to_cil()).name().to_cil()));
+							Current.display_message_with_new_line(S32.make_from_cil((a.is_consumed() ? "Consumed " : "Referenced ") + a.full_name().to_cil() + " into " + l_manager.writer().paths().assembly_path(a).name().to_cil()));
 					}
 				}
 			} finally {
@@ -58,7 +58,7 @@ namespace Impl {
 					foreach (string l_line in new[] { a.full_name().to_cil() + (a.is_consumed() ? "" : " (referenced only)"),
 							"   Version: " + a.version().to_cil(), "   Culture: " + a.culture().to_cil(), "   Public key token: " + a.public_key_token().to_cil(),
 							"   Runtime version: " + a.runtime_version().to_cil(), "   Location: " + a.location().name().to_cil(),
-							"   Cache folder: " + a_manager.writer().paths().joined(a.cache_folder().name().to_cil()).name().to_cil() })
+							"   Cache folder: " + a_manager.writer().paths().assembly_path(a).name().to_cil() })
 						Current.display_message_with_new_line(S32.make_from_cil(l_line));
 				}
 			}

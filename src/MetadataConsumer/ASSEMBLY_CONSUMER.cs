@@ -46,7 +46,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 			}
 
 			var l_paths = f_writer.paths();
-			System.IO.Directory.CreateDirectory(l_paths.joined(a_entry.cache_folder().name().to_cil()).name().to_cil());
+			System.IO.Directory.CreateDirectory(l_paths.assembly_path(a_entry).name().to_cil());
 			var l_types_file = l_paths.types_path(a_entry).name();
 			var l_serializer = global::IxbeNix.MetadataConsumer.Create.EIFFEL_SERIALIZER.default_create();
 			// The header comes first, then each type; the header is written twice, the second

@@ -36,6 +36,8 @@ namespace IxbeNix.MetadataConsumer {
 		PATH info_path();
 		/// <summary>The folder of the assembly named a_full_name, relative to the root.</summary>
 		PATH assembly_folder(READABLE_STRING_GENERAL a_full_name);
+		/// <summary>The folder of a_assembly's files.</summary>
+		PATH assembly_path(CONSUMED_ASSEMBLY a_assembly);
 		PATH types_path(CONSUMED_ASSEMBLY a_assembly);
 		PATH mapping_path(CONSUMED_ASSEMBLY a_assembly);
 	}
@@ -127,13 +129,10 @@ namespace IxbeNix.MetadataConsumer {
 			var l_resolver = global::IxbeNix.MetadataConsumer.Create.CONSUMER_AGUMENTED_RESOLVER.make(l_search);
 			var l_subscription = global::IxbeNix.Helpers.assembly_resolver.shared.Create.AR_SHARED_SUBSCRIBER.default_create().resolve_subscriber().subscribe(AppDomain.CurrentDomain, l_resolver);
 			try {
-				if (!System.IO.File.Exists(l_path)) throw new System.IO.FileNotFoundException("File '" + l_path + "' does not exist.");
-				Assembly l_assembly;
-				try {
-					l_assembly = global::IxbeNix.MetadataConsumer.Create.SHARED_ASSEMBLY_LOADER.default_create().assembly_loader().load_from(a_path);
-				} catch (BadImageFormatException) {
-					throw new BadImageFormatException("'" + l_path + "' is not a .NET assembly.");
-				}
+				var l_validator = global::Create.ARGUMENT_ASSEMBLY_VALIDATOR.default_create();
+				l_validator.validate(a_path);
+				if (!l_validator.is_option_valid()) throw new System.IO.FileLoadException(l_validator.reason().to_cil());
+				Assembly l_assembly = global::IxbeNix.MetadataConsumer.Create.SHARED_ASSEMBLY_LOADER.default_create().assembly_loader().load_from(a_path);
 				l_search.extend(S32.make_from_cil(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(l_path))));
 				System.IO.Directory.CreateDirectory(f_paths.root().name().to_cil());
 				l_guard.@lock(f_paths.root());
@@ -174,7 +173,7 @@ namespace IxbeNix.MetadataConsumer {
 			var l_consumer = global::IxbeNix.MetadataConsumer.Create.ASSEMBLY_CONSUMER.make(this);
 
 			MC.CONSUMED_ASSEMBLY l_entry = entry(a_assembly, true);
-			l_mapping[l_name_of(l_entry)] = l_entry;
+			l_mapping[full_name_of(l_entry)] = l_entry;
 			var l_references = new global::IxbeNix.Library.Base.structures.list.Impl.LINKED_LIST_REFERENCE();
 			l_references.make();
 			foreach (AssemblyName l_reference in a_assembly.GetReferencedAssemblies().OrderBy(n => n.FullName, StringComparer.Ordinal)) {
@@ -183,8 +182,8 @@ namespace IxbeNix.MetadataConsumer {
 				MC.CONSUMED_ASSEMBLY l_known = l_info.assembly_of_name(S32.make_from_cil(l_referenced.GetName().FullName));
 				MC.CONSUMED_ASSEMBLY l_reference_entry = l_known != null && l_known.is_consumed() ? l_known : entry(l_referenced, false);
 				l_references.extend(l_reference_entry);
-				if (!l_mapping.ContainsKey(l_name_of(l_reference_entry))) {
-					l_mapping[l_name_of(l_reference_entry)] = l_reference_entry;
+				if (!l_mapping.ContainsKey(full_name_of(l_reference_entry))) {
+					l_mapping[full_name_of(l_reference_entry)] = l_reference_entry;
 					if (!l_reference_entry.is_consumed()) {
 						l_consumer.consume(l_referenced, l_reference_entry, null);
 						l_info.update_assembly(l_reference_entry);
@@ -206,7 +205,7 @@ namespace IxbeNix.MetadataConsumer {
 		public static System.IO.FileNotFoundException missing_reference(string a_name, Assembly a_referrer) =>
 			new System.IO.FileNotFoundException("Assembly '" + a_name + "', which " + a_referrer.GetName().Name + " refers to, was not found; give it, or its folder, with --reference.");
 
-		static string l_name_of(MC.CONSUMED_ASSEMBLY a) => a.full_name().to_cil();
+		static string full_name_of(MC.CONSUMED_ASSEMBLY a) => a.full_name().to_cil();
 
 		/// <summary>The assembly named a_name, loaded by the runtime or found by a_resolver; void when it cannot be found.</summary>
 		static Assembly load(AssemblyName a_name, global::IxbeNix.Helpers.assembly_resolver.AR_RESOLVER a_resolver) {
@@ -308,6 +307,7 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		static MC.CACHE_CONSTANTS constants() => global::IxbeNix.MetadataConsumer.Create.CACHE_CONSTANTS.default_create();
 		public virtual PATH info_path() => joined(constants().info_file_name().to_cil());
 		public virtual PATH assembly_folder(READABLE_STRING_GENERAL a_full_name) => global::IxbeNix.Library.Base.kernel.Create.PATH.make_from_string(global::IxbeNix.Helpers.support.Create.KEY_ENCODER.default_create().encoded_key(a_full_name));
+		public virtual PATH assembly_path(MC.CONSUMED_ASSEMBLY a_assembly) => joined(a_assembly.cache_folder().name().to_cil());
 		public virtual PATH types_path(MC.CONSUMED_ASSEMBLY a_assembly) => joined(a_assembly.cache_folder().name().to_cil(), constants().types_file_name().to_cil());
 		public virtual PATH mapping_path(MC.CONSUMED_ASSEMBLY a_assembly) => joined(a_assembly.cache_folder().name().to_cil(), constants().mapping_file_name().to_cil());
 	}

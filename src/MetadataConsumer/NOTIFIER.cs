@@ -75,17 +75,14 @@ namespace IxbeNix.MetadataConsumer {
 	public class NOTIFIER : global::IxbeNix.Library.Base.kernel.Impl.ANY {
 		[NonSerialized] NOTIFY_FORM f_form;
 		NOTIFY_FUNCTIONS f_functions;
-		NOTIFY_MESSAGE f_last_message;
 
 		public virtual void make() { f_functions = global::IxbeNix.MetadataConsumer.Create.NOTIFY_FUNCTIONS.default_create(); }
 
 		/// <summary>The window, opened by the first message; void before it and once closed.</summary>
 		public virtual NOTIFY_FORM form() => f_form;
-		public virtual NOTIFY_MESSAGE last_message() => f_last_message;
 
 		public virtual void notify(NOTIFY_MESSAGE a_message) {
 			if (f_form == null) f_form = global::IxbeNix.MetadataConsumer.Create.NOTIFY_FORM.make();
-			f_last_message = a_message;
 			f_form.show_message(a_message);
 		}
 

@@ -17,7 +17,6 @@ namespace IxbeNix.MetadataConsumer {
 		PATH location();
 		/// <summary>Were its types consumed, rather than its entry only recorded because another assembly refers to it?</summary>
 		bool is_consumed();
-		void set_is_consumed(bool a_value);
 	}
 
 	/// <summary>The types of a consumed assembly: their names, and where each is in the types file.</summary>
@@ -72,7 +71,6 @@ namespace IxbeNix.MetadataConsumer.Impl {
 		public virtual PATH cache_folder() => f_cache;
 		public virtual PATH location() => f_location;
 		public virtual bool is_consumed() => f_is_consumed;
-		public virtual void set_is_consumed(bool a_value) { f_is_consumed = a_value; }
 	}
 
 	[Serializable]

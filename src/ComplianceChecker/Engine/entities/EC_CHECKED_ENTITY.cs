@@ -223,16 +223,19 @@ namespace IxbeNix.ComplianceChecker.Engine.entities.Impl {
 	}
 
 	[Serializable]
+	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("EC_CHECKED_MEMBER_FIELD")]
 	public class EC_CHECKED_MEMBER_FIELD : EC_CHECKED_MEMBER, global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_FIELD {
 		protected override Type[] signature_types() => new[] { ((FieldInfo)f_member).FieldType };
 	}
 
 	[Serializable]
+	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("EC_CHECKED_MEMBER_EVENT")]
 	public class EC_CHECKED_MEMBER_EVENT : EC_CHECKED_MEMBER, global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_EVENT {
 		protected override Type[] signature_types() => new[] { ((EventInfo)f_member).EventHandlerType };
 	}
 
 	[Serializable]
+	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("EC_CHECKED_MEMBER_PROPERTY")]
 	public class EC_CHECKED_MEMBER_PROPERTY : EC_CHECKED_MEMBER, global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_PROPERTY {
 		protected override Type[] signature_types() {
 			var p = (PropertyInfo)f_member;
@@ -241,11 +244,13 @@ namespace IxbeNix.ComplianceChecker.Engine.entities.Impl {
 	}
 
 	[Serializable]
+	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("EC_CHECKED_MEMBER_CONSTRUCTOR")]
 	public class EC_CHECKED_MEMBER_CONSTRUCTOR : EC_CHECKED_MEMBER, global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_CONSTRUCTOR {
 		protected override Type[] signature_types() => ((ConstructorInfo)f_member).GetParameters().Select(x => x.ParameterType).ToArray();
 	}
 
 	[Serializable]
+	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("EC_CHECKED_MEMBER_METHOD")]
 	public class EC_CHECKED_MEMBER_METHOD : EC_CHECKED_MEMBER, global::IxbeNix.ComplianceChecker.Engine.entities.EC_CHECKED_MEMBER_METHOD {
 		protected override Type[] signature_types() {
 			var m = (MethodInfo)f_member;

@@ -67,7 +67,7 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 		public static bool hv(object Current, object a, object b) => a == null ? b == null : b != null && hs(a, b);
 
 		/// <summary>is_deep_equal: are the object structures of Current and other equal, field by field?</summary>
-		public static bool hw(object Current, object other) => deep_equal(Current, other, new Dictionary<object, object>(new identity()));
+		public static bool hw(object Current, object other) => deep_equal(Current, other, new Dictionary<object, object>(new IDENTITY()));
 
 		static bool deep_equal(object a, object b, Dictionary<object, object> seen) {
 			if (ReferenceEquals(a, b)) return true;
@@ -109,7 +109,7 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 		public static object ic(object Current, object other) => other == null ? null : memberwise_clone.Invoke(other, null);
 
 		/// <summary>deep_twin: a new object structure deep-equal to the one of Current.</summary>
-		public static object ie(object Current) => deep_twin(Current, new Dictionary<object, object>(new identity()));
+		public static object ie(object Current) => deep_twin(Current, new Dictionary<object, object>(new IDENTITY()));
 
 		static object deep_twin(object a, Dictionary<object, object> done) {
 			if (a == null) return null;
@@ -178,7 +178,8 @@ namespace IxbeNix.Library.Base.kernel.Impl {
 		/// <summary>invariant of ANY: always holds.</summary>
 		public static void ix(object Current) { }
 
-		sealed class identity : IEqualityComparer<object> {
+		/// <summary>Compares objects by reference.</summary>
+		sealed class IDENTITY : IEqualityComparer<object> {
 			bool IEqualityComparer<object>.Equals(object a, object b) => ReferenceEquals(a, b);
 			int IEqualityComparer<object>.GetHashCode(object o) => RuntimeHelpers.GetHashCode(o);
 		}

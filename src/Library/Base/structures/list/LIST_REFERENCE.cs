@@ -6,13 +6,6 @@ namespace IxbeNix.Library.Base.structures.access {
 	}
 }
 
-namespace IxbeNix.Library.Base.kernel {
-	/// <summary>Sequences of a fixed number of items.</summary>
-	public interface ARRAY_REFERENCE : global::IxbeNix.Library.Base.structures.access.INDEXABLE_REFERENCE_INTEGER_32 {
-		void put(object v, int i);
-	}
-}
-
 namespace IxbeNix.Library.Base.structures.list {
 	/// <summary>Sequences of items.</summary>
 	public interface LIST_REFERENCE : global::IxbeNix.Library.Base.structures.access.INDEXABLE_REFERENCE_INTEGER_32, global::System.Collections.Generic.IEnumerable<object> {

@@ -1,13 +1,3 @@
-namespace IxbeNix.Library.Base.kernel {
-	/// <summary>Structures whose items can be iterated over.</summary>
-	public interface ITERABLE_REFERENCE : ANY { }
-}
-
-namespace IxbeNix.Library.Base.support {
-	/// <summary>Objects with a text for debuggers.</summary>
-	public interface DEBUG_OUTPUT { }
-}
-
 namespace EJSON.Library.EJSON.Library.EJSON.Library {
 	/// <summary>A JSON value.</summary>
 	public interface JSON_VALUE : global::IxbeNix.Library.Base.kernel.ANY { }
