@@ -4,7 +4,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	[global::IxbeNix.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(IxbeNix.Library.Base.kernel.CHARACTER_PROPERTY))]
 	[global::IxbeNix.Runtime.CA.EIFFEL_CONSUMABLE_ATTRIBUTE(false)]
 	[global::IxbeNix.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("CHARACTER_PROPERTY")]
-	public class CHARACTER_PROPERTY : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.Library.Base.kernel.CHARACTER_PROPERTY
+	public partial class CHARACTER_PROPERTY : global::IxbeNix.Library.Base.kernel.ANY, global::IxbeNix.Library.Base.kernel.CHARACTER_PROPERTY
 	{		
 		protected global::IxbeNix.Runtime.Types.RT_GENERIC_TYPE aio;
 
