@@ -9,13 +9,7 @@ namespace IxbeNix.Library.Base.kernel.Impl
 	using kernel;
 	using kernel.dotnet;
 
-	[
-		Serializable,
-		RT_INTERFACE_TYPE_ATTRIBUTE(typeof(kernel.CHARACTER_PROPERTY)),
-		EIFFEL_CONSUMABLE_ATTRIBUTE(false),
-		EIFFEL_NAME_ATTRIBUTE("CHARACTER_PROPERTY")
-	]
-	public class CHARACTER_PROPERTY :
+	public partial class CHARACTER_PROPERTY :
 		ANY, kernel.CHARACTER_PROPERTY
 	{
 		/// <summary>
