@@ -108,35 +108,35 @@ namespace Impl {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool conforms_to ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, (object)(other)); }
+        public virtual bool conforms_to ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool same_type ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, (object)(other)); }
+        public virtual bool same_type ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool is_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, (object)(other)); }
+        public virtual bool is_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, other); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool standard_is_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, (object)(other)); }
+        public virtual bool standard_is_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, other); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, (object)(a), (object)(b)); }
+        public virtual bool equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, a, b); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool standard_equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, (object)(a), (object)(b)); }
+        public virtual bool standard_equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool is_deep_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this, (object)(other)); }
+        public virtual bool is_deep_equal ([global::System.Runtime.InteropServices.In] object other) { return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this, other); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual bool deep_equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, (object)(a), (object)(b)); }
+        public virtual bool deep_equal ([global::System.Runtime.InteropServices.In] object a, [global::System.Runtime.InteropServices.In] object b) { return IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, a, b); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
@@ -144,7 +144,7 @@ namespace Impl {
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]
-        public virtual void copy ([global::System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, (object)(other)); }
+        public virtual void copy ([global::System.Runtime.InteropServices.In] object other) { IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other); }
 
         [global::System.Diagnostics.DebuggerStepThrough()]
         [global::System.Diagnostics.DebuggerHidden()]

@@ -129,50 +129,39 @@ namespace IxbeNix.MetadataConsumer.Impl
 															return;
 					}[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.kernel.@string.STRING_8 generator()
-				{IxbeNix.Library.Base.kernel.@string.STRING_8 expressionResult4 = IxbeNix.Library.Base.kernel.Impl.ANY.hn(this); 
-					return expressionResult4;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.hn(this);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE generating_type()
-				{IxbeNix.Library.Base.kernel.dotnet.TYPE_REFERENCE expressionResult5 = IxbeNix.Library.Base.kernel.Impl.ANY.ho(this); 
-					return expressionResult5;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.ho(this);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool conforms_to([In] object other)
-				{bool expressionResult6 = IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other); 
-					return expressionResult6;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.hp(this, other);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool same_type([In] object other)
-				{bool expressionResult7 = IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other); 
-					return expressionResult7;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.hq(this, other);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool is_equal([In] object other)
-				{bool expressionResult8 = IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, other); 
-					return expressionResult8;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.hr(this, other);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]
 	public bool standard_is_equal([In] object other)
-				{bool expressionResult9 = IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, other); 
-					return expressionResult9;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.hs(this, other);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool equal([In] object a, [In] object b)
-				{bool expressionResult10 = IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, a, b); 
-					return expressionResult10;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.hu(this, a, b);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]
 	public bool standard_equal([In] object a, [In] object b)
-				{bool expressionResult11 = IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b); 
-					return expressionResult11;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.hv(this, a, b);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool is_deep_equal([In] object other)
-				{bool expressionResult12 = IxbeNix.Library.Base.kernel.Impl.ANY.hw(this, other); 
-					return expressionResult12;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.hw(this, other);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public bool deep_equal([In] object a, [In] object b)
-				{bool expressionResult13 = IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, a, b); 
-					return expressionResult13;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.hx(this, a, b);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]	public object twin()
-				{object expressionResult14 = IxbeNix.Library.Base.kernel.Impl.ANY.hy(this); 
-					return expressionResult14;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.hy(this);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public void copy([In] object other)
 				{IxbeNix.Library.Base.kernel.Impl.ANY.hz(this, other); 
@@ -184,23 +173,19 @@ namespace IxbeNix.MetadataConsumer.Impl
 					return;
 }[DebuggerHidden]
 	[DebuggerStepThrough]		public object clone([In] object other)
-				{object expressionResult15 = IxbeNix.Library.Base.kernel.Impl.ANY.ib(this, other); 
-					return expressionResult15;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.ib(this, other);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]
 	public object standard_clone([In] object other)
-				{object expressionResult16 = IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other); 
-					return expressionResult16;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.ic(this, other);
 				}		public object standard_twin()
 				{IxbeNix.MetadataConsumer.EIFFEL_SERIALIZER Result = (IxbeNix.MetadataConsumer.EIFFEL_SERIALIZER) this.MemberwiseClone();return Result;
 					}[DebuggerHidden]
 	[DebuggerStepThrough]	public object deep_twin()
-				{object expressionResult17 = IxbeNix.Library.Base.kernel.Impl.ANY.ie(this); 
-					return expressionResult17;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.ie(this);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public object deep_clone([In] object other)
-				{object expressionResult18 = IxbeNix.Library.Base.kernel.Impl.ANY.ig(this, other); 
-					return expressionResult18;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.ig(this, other);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public void deep_copy([In] object other)
 				{IxbeNix.Library.Base.kernel.Impl.ANY.ih(this, other); 
@@ -212,24 +197,20 @@ namespace IxbeNix.MetadataConsumer.Impl
 					return;
 }[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.kernel.STD_FILES io()
-				{IxbeNix.Library.Base.kernel.STD_FILES expressionResult19 = IxbeNix.Library.Base.kernel.Impl.ANY.ij(this); 
-					return expressionResult19;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.ij(this);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.kernel.@string.STRING_8 @out()
-				{IxbeNix.Library.Base.kernel.@string.STRING_8 expressionResult20 = IxbeNix.Library.Base.kernel.Impl.ANY.ik(this); 
-					return expressionResult20;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.ik(this);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.kernel.@string.STRING_8 tagged_out()
-				{IxbeNix.Library.Base.kernel.@string.STRING_8 expressionResult21 = IxbeNix.Library.Base.kernel.Impl.ANY.il(this); 
-					return expressionResult21;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.il(this);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]		public void print([In] object o)
 				{IxbeNix.Library.Base.kernel.Impl.ANY.im(this, o); 
 					return;
 }[DebuggerHidden]
 	[DebuggerStepThrough]	public IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT operating_environment()
-				{IxbeNix.Library.Base.support.dotnet.OPERATING_ENVIRONMENT expressionResult22 = IxbeNix.Library.Base.kernel.Impl.ANY.ip(this); 
-					return expressionResult22;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.ip(this);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]
 	public void default_create()
@@ -254,17 +235,14 @@ namespace IxbeNix.MetadataConsumer.Impl
 					return;
 }[DebuggerHidden]
 	[DebuggerStepThrough]		public object @default()
-				{object expressionResult23 = IxbeNix.Library.Base.kernel.Impl.ANY.iu(this); 
-					return expressionResult23;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.iu(this);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]	public nint default_pointer()
-				{nint expressionResult24 = IxbeNix.Library.Base.kernel.Impl.ANY.iv(this); 
-					return expressionResult24;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.iv(this);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]
 	public object as_attached()
-				{object expressionResult25 = IxbeNix.Library.Base.kernel.Impl.ANY.iw(this); 
-					return expressionResult25;
+				{return IxbeNix.Library.Base.kernel.Impl.ANY.iw(this);
 				}[DebuggerHidden]
 	[DebuggerStepThrough]
 	public void session_store([In] object an_object, [In] IxbeNix.Library.Base.serialization.reader_writer.SED_READER_WRITER a_writer, [In] bool a_optimized_for_retrieval)

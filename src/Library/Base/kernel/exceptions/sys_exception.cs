@@ -332,9 +332,7 @@ namespace IxbeNix.Library.Base.kernel.exceptions {
 		/// </summary>
 		public override object standard_twin()
 		{
-			// MemberwiseClone keeps the runtime type of the instance, so the cast to SYS_EXCEPTION
-			// holds for any subclass.
-			return ((object) ((SYS_EXCEPTION) this.MemberwiseClone()));
+			return this.MemberwiseClone();
 		}
 
 		[DebuggerStepThroughAttribute]
