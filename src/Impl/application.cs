@@ -50,7 +50,7 @@ namespace Impl {
 			}
 			bool l_is_empty = true;
 			foreach (MC.CONSUMED_ASSEMBLY a in l_info.assemblies()) {
-				if (!a_verbose && is_consumed_assembly(Current, a)) continue;
+				if (!a_verbose && !is_consumed_assembly(Current, a)) continue;
 				l_is_empty = false;
 				if (!a_verbose) {
 					Current.display_message_with_new_line(S32.make_from_cil(a.full_name().to_cil() + "  " + a.location().name().to_cil()));

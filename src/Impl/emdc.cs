@@ -80,17 +80,16 @@ namespace Impl {
         }
     
         /// <summary>
-        /// Despite its name, this returns true when the item is null or when the item reports that
-        /// it is not consumed, so a true result means "nothing usable here". The null check runs
+        /// True when the item is not null and reports that it is consumed. The null check runs
         /// first so that is_consumed is never called on a null item.
         /// </summary>
         public static bool is_consumed_assembly ([global::System.Runtime.InteropServices.In] global::APPLICATION Current, [global::System.Runtime.InteropServices.In] global::IxbeNix.MetadataConsumer.CONSUMED_ASSEMBLY a_item) {
             bool Result = false;
 
             {
-                Result = ((a_item) == (null));
-                if (!Result) {
-                    Result = !(a_item.is_consumed());
+                Result = ((a_item) != (null));
+                if (Result) {
+                    Result = a_item.is_consumed();
                 }
             }
             return Result;
