@@ -84,8 +84,9 @@ namespace MetadataConsumer.Tests {
 			Assert.Single(l_entries, a => a.full_name().to_cil().StartsWith("Sample,"));
 			var l_mscorlib = l_entries.Single(a => a.full_name().to_cil().StartsWith("mscorlib,"));
 			Assert.False(l_mscorlib.is_consumed());
-			Assert.True(l_entries.Single(a => a.full_name().to_cil().StartsWith("System.Xml,")).is_consumed());
-			Assert.Equal(new[] { false, true, false }, new[] { l_mscorlib, l_entries.Single(a => a.full_name().to_cil().StartsWith("System.Xml,")), null }.Select(a => global::Impl.APPLICATION.is_consumed_assembly(null, a)));
+			var l_xml = l_entries.Single(a => a.full_name().to_cil().StartsWith("System.Xml,"));
+			Assert.True(l_xml.is_consumed());
+			Assert.Equal(new[] { false, true, false }, new[] { l_mscorlib, l_xml, null }.Select(a => global::Impl.APPLICATION.is_consumed_assembly(null, a)));
 			var l_object = l_reader.consumed_type(Support.path(l_cache), l_mscorlib, Support.s32("System.Object"));
 			Assert.Equal("OBJECT", l_object.eiffel_name().to_cil());
 			Assert.Equal(0, l_object.functions().count());
